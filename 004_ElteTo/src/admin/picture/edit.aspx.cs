@@ -1,0 +1,120 @@
+namespace ElteTo.admin.picture
+{
+    using Garneno.DAL;
+    using Garneno.Model;
+    using System;
+    using System.Web;
+    using System.Web.UI;
+    using System.Web.UI.HtmlControls;
+    using System.Web.UI.WebControls;
+
+    public class edit : Page
+    {
+        private Torvador_PictureService linqServerNews = new Torvador_PictureService();
+        protected HtmlForm form1;
+        protected HtmlHead Head1;
+        protected Button btnSubmit;
+        protected HiddenField Hid;
+        protected Image previewImg;
+        protected TextBox txtImgUrl;
+        protected TextBox txtTitle;
+        protected TextBox txtUrl;
+
+        protected void btnSubmit_Click(object sender, EventArgs e)
+        {
+            if (!string.IsNullOrEmpty(this.Hid.Value))
+            {
+                if (string.IsNullOrEmpty(this.txtTitle.Text))
+                {
+                    this.Promptbox("标题文字说明不能为空！");
+                }
+                else
+                {
+                    TorvadorPictureLinQ tableReadId = this.linqServerNews.GetTableReadId(Convert.ToInt32(this.Hid.Value));
+                    tableReadId.Cms_Title = this.txtTitle.Text;
+                    tableReadId.Cms_Liu1 = this.txtUrl.Text;
+                    if (!string.IsNullOrEmpty(this.txtImgUrl.Text))
+                    {
+                        tableReadId.Cms_Liu4 = this.txtImgUrl.Text;
+                    }
+                    this.linqServerNews.UpdateByLinq(tableReadId);
+                    this.PageBind();
+                    this.PromptboxUrl("list.aspx");
+                }
+            }
+            else if (string.IsNullOrEmpty(this.txtTitle.Text))
+            {
+                this.Promptbox("标题文字说明不能为空！");
+            }
+            else
+            {
+                TorvadorPictureLinQ item = new TorvadorPictureLinQ {
+                    Cms_Title = this.txtTitle.Text,
+                    Cms_Liu1 = this.txtUrl.Text,
+                    Cms_Time = new DateTime?(DateTime.Now)
+                };
+                TorvadorPictureLinQ tableAllOrderBy = this.linqServerNews.GetTableAllOrderBy();
+                if (tableAllOrderBy == null)
+                {
+                    item.Cms_Liu10 = 1;
+                }
+                else
+                {
+                    int lastSort = Convert.ToInt32(tableAllOrderBy.Cms_Liu10);
+                    item.Cms_Liu10 = new int?(lastSort + 1);
+                }
+                if (!string.IsNullOrEmpty(this.txtImgUrl.Text))
+                {
+                    item.Cms_Liu4 = this.txtImgUrl.Text;
+                }
+                else
+                {
+                    item.Cms_Liu4 = "";
+                }
+                this.linqServerNews.InsertItem(item);
+                this.PageBind();
+                this.PromptboxUrl("list.aspx");
+            }
+        }
+
+        public void PageBind()
+        {
+            int id = Convert.ToInt32(this.Request.QueryString["id"]);
+            if (id != 0)
+            {
+                TorvadorPictureLinQ tableReadId = this.linqServerNews.GetTableReadId(id);
+                this.txtTitle.Text = tableReadId.Cms_Title;
+                this.txtUrl.Text = tableReadId.Cms_Liu1;
+                this.previewImg.ImageUrl = tableReadId.Cms_Liu4;
+                this.Hid.Value = id.ToString();
+            }
+        }
+
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            if (this.Session["Admin"] == null)
+            {
+                this.Response.Redirect("/admin/Login.aspx");
+            }
+            if (!this.IsPostBack)
+            {
+                this.PageBind();
+            }
+        }
+
+        public void Promptbox(string txt)
+        {
+            ScriptManager.RegisterStartupScript(this, base.GetType(), "提示", "alert('" + txt + "');", true);
+        }
+
+        public void Promptbox(string txt, string url)
+        {
+            ScriptManager.RegisterStartupScript(this, base.GetType(), "提示", "alert('" + txt + "');location.href='" + url + "'", true);
+        }
+
+        public void PromptboxUrl(string url)
+        {
+            ScriptManager.RegisterStartupScript(this, base.GetType(), "提示", "location.href='" + url + "'", true);
+        }
+    }
+}
