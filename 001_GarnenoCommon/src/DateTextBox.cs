@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.IO;
+using VELNENIX.WebControls;
 
 namespace Garneno.Common
 {

@@ -7,8 +7,6 @@ using Garneno.Model;
 using Garneno.DAL;
 using Garneno.Common;
 using Wuqi.Webdiyer;
-using Garneno.BLL;
-using Garneno.Web.UI;  
 
 namespace ElteTo.admin.dao5
 {
