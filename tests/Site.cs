@@ -36,7 +36,7 @@ namespace Tests
 
     class Request : SimpleWorkerRequest
     {
-        readonly string method, cookie;
+        readonly string method, cookie, page;
         readonly byte[] body;
         public readonly Result Result = new Result { Status = 200 };
 
@@ -44,11 +44,16 @@ namespace Tests
             : base(page, query, output)
         {
             this.method = method;
+            this.page = page;
             this.body = body == null ? null : Encoding.UTF8.GetBytes(body);
             this.cookie = cookie;
         }
 
         public override string GetHttpVerbName() { return method; }
+        public override string GetUriPath() { return "/" + page; }
+        public override string GetFilePath() { return "/" + page; }
+        public override string GetPathInfo() { return ""; }
+        public override string GetFilePathTranslated() { return Path.Combine(GetAppPathTranslated(), page); }
         public override byte[] GetPreloadedEntityBody() { return body; }
         public override bool IsEntireEntityBodyIsPreloaded() { return true; }
         public override int GetTotalEntityBodyLength() { return body == null ? 0 : body.Length; }

@@ -9,6 +9,13 @@ namespace Tests
     {
         public static readonly string WebRoot = FindWebRoot();
 
+        static TestDatabase()
+        {
+            // Reads the provider list from App.config before a site host is made in this domain,
+            // which turns this domain's configuration over to System.Web.
+            System.Data.Common.DbProviderFactories.GetFactoryClasses();
+        }
+
         static string FindWebRoot()
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;

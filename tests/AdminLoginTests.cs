@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+using Xunit;
+
+namespace Tests
+{
+    public class AdminLoginTests : IClassFixture<Site>
+    {
+        readonly Site site;
+        public AdminLoginTests(Site site) { this.site = site; }
+
+        public static Page LogIn(Site site, string name = "admin", string password = "123456")
+        {
+            site.ClearCookies();
+            Page login = site.Get("/admin/Login.aspx");
+            return site.Post(login, new Dictionary<string, string> { { "txtUserName", name }, { "txtUserPwd", password }, { "btnSubmit", "登录" } });
+        }
+
+        [Fact]
+        public void Admin_logs_in_and_reaches_the_account_list()
+        {
+            Page p = LogIn(site);
+            Assert.Equal("/admin/admin/list.aspx", p.Location);
+        }
+
+        [Fact]
+        public void Wrong_password_unknown_name_and_empty_field_are_refused()
+        {
+            Assert.Equal("用户名或密码错误！", LogIn(site, "admin", "654321").Alert);
+            Assert.Equal("用户名或密码错误！", LogIn(site, "nobody", "123456").Alert);
+            Assert.Equal("请输入用户名和密码！", LogIn(site, "admin", "").Alert);
+        }
+    }
+}
