@@ -29,5 +29,12 @@ namespace Tests
             Assert.Equal("用户名或密码错误！", LogIn(site, "nobody", "123456").Alert);
             Assert.Equal("请输入用户名和密码！", LogIn(site, "admin", "").Alert);
         }
+
+        [Fact]
+        public void An_admin_page_without_a_session_goes_to_the_login_page()
+        {
+            site.ClearCookies();
+            Assert.Equal("/admin/Login.aspx", site.Get("/admin/admin/list.aspx").Location);
+        }
     }
 }
