@@ -44,5 +44,5 @@ INSERT INTO Torvador_Daohang5 (Id, Cms_Title, Cms_Liu1, Cms_Liu2, Cms_Liu3, Cms_
 INSERT INTO Torvador_Daohang5 (Id, Cms_Title, Cms_Liu1, Cms_Liu2, Cms_Liu3, Cms_Cot, Cms_Liu10, Cms_Time) VALUES (3, '访客三', '13800000003', 'guest3@example.com', '等待回复...', '支持批发吗？', 3, '2026-04-03 00:00:00');
 INSERT INTO Torvador_Daohang3 (Id, Cms_Title, Cms_Cot, Cms_Liu10, Cms_Time) VALUES (1, '栏目三内容一', '<p>栏目三内容一</p>', 1, '2026-05-01 00:00:00');
 INSERT INTO Torvador_Daohang3 (Id, Cms_Title, Cms_Cot, Cms_Liu10, Cms_Time) VALUES (2, '栏目三内容二', '<p>栏目三内容二</p>', 2, '2026-05-02 00:00:00');
-INSERT INTO Torvador_PeopleLinks (Id, Cms_Title, Cms_Liu1, Cms_Liu10, Cms_Time) VALUES (1, '示例链接一', 'http://localhost/', 1, '2026-06-01 00:00:00');
-INSERT INTO Torvador_PeopleLinks (Id, Cms_Title, Cms_Liu1, Cms_Liu10, Cms_Time) VALUES (2, '示例链接二', 'http://localhost/Index.aspx', 2, '2026-06-02 00:00:00');
+INSERT INTO Torvador_PeopleLinks (Id, Cms_Title, Cms_Name, Cms_Liu10, Cms_Time) VALUES (1, '示例链接一', 'http://localhost/', 1, '2026-06-01 00:00:00');
+INSERT INTO Torvador_PeopleLinks (Id, Cms_Title, Cms_Name, Cms_Liu10, Cms_Time) VALUES (2, '示例链接二', 'http://localhost/Index.aspx', 2, '2026-06-02 00:00:00');
