@@ -82,7 +82,7 @@ namespace Garneno.DAL
 
         public TorvadorDaohang14LinQ GetTableAllOrderBy()
         {
-            var db = from u in edc.TorvadorDaohang14LinQ orderby u.Cms_Liu10 select u;
+            var db = from u in edc.TorvadorDaohang14LinQ orderby u.Cms_Liu10 descending select u;
             if (db.Count() == 0)
                 return null;
             else
