@@ -42,7 +42,7 @@ INSERT INTO Torvador_Daohang4 (Id, Cms_Title, Cms_Cot, Cms_Liu10, Cms_Time) VALU
 INSERT INTO Torvador_Daohang5 (Id, Cms_Title, Cms_Liu1, Cms_Liu2, Cms_Liu3, Cms_Cot, Cms_Liu10, Cms_Time) VALUES (1, '访客一', '13800000001', 'guest1@example.com', '等待回复...', '请问产品价格？', 1, '2026-04-01 00:00:00');
 INSERT INTO Torvador_Daohang5 (Id, Cms_Title, Cms_Liu1, Cms_Liu2, Cms_Liu3, Cms_Cot, Cms_Liu10, Cms_Time) VALUES (2, '访客二', '13800000002', 'guest2@example.com', '等待回复...', '什么时候发货？', 2, '2026-04-02 00:00:00');
 INSERT INTO Torvador_Daohang5 (Id, Cms_Title, Cms_Liu1, Cms_Liu2, Cms_Liu3, Cms_Cot, Cms_Liu10, Cms_Time) VALUES (3, '访客三', '13800000003', 'guest3@example.com', '等待回复...', '支持批发吗？', 3, '2026-04-03 00:00:00');
-INSERT INTO Torvador_Daohang3 (Id, Cms_Title, Cms_Cot, Cms_Liu10, Cms_Time) VALUES (1, '栏目三内容一', '<p>栏目三内容一</p>', 1, '2026-05-01 00:00:00');
-INSERT INTO Torvador_Daohang3 (Id, Cms_Title, Cms_Cot, Cms_Liu10, Cms_Time) VALUES (2, '栏目三内容二', '<p>栏目三内容二</p>', 2, '2026-05-02 00:00:00');
+INSERT INTO Torvador_Daohang3 (Id, Cms_Title, Cms_Cot, Cms_Liu9, Cms_Liu10, Cms_Time) VALUES (1, '栏目三内容一', '<p>栏目三内容一</p>', 0, 1, '2026-05-01 00:00:00');
+INSERT INTO Torvador_Daohang3 (Id, Cms_Title, Cms_Cot, Cms_Liu9, Cms_Liu10, Cms_Time) VALUES (2, '栏目三内容二', '<p>栏目三内容二</p>', 0, 2, '2026-05-02 00:00:00');
 INSERT INTO Torvador_PeopleLinks (Id, Cms_Title, Cms_Liu1, Cms_Liu10, Cms_Time) VALUES (1, '示例链接一', 'http://localhost/', 1, '2026-06-01 00:00:00');
 INSERT INTO Torvador_PeopleLinks (Id, Cms_Title, Cms_Liu1, Cms_Liu10, Cms_Time) VALUES (2, '示例链接二', 'http://localhost/Index.aspx', 2, '2026-06-02 00:00:00');
