@@ -121,6 +121,7 @@ namespace Tests
             Page edit = site.Get("/admin/dao4/list.aspx?id=" + IdOf(list, "新品发布", "list.aspx"));
             Assert.Contains("发布会内容", edit.Html);
             Submit(edit, new Dictionary<string, string> { { "txtTitle", "新品发布会" } });
+            Assert.Contains("新品发布会</a>", site.Get("/newslist.aspx").Html);
 
             list = site.Get("/admin/dao4/list.aspx");
             Assert.Matches("(?s)新品发布会</td>.*?隐藏", list.Html);
@@ -150,6 +151,7 @@ namespace Tests
             list = Check(found, "btnDelete", 0);
             Assert.DoesNotContain("支持批发吗？", list.Html);
             Assert.Contains("下周发货", list.Html);
+            Assert.Contains("回复：下周发货", site.Get("/message.aspx").Html);
         }
     }
 }

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" Inherits="ElteTo.admin.picture.edit" %>
+<%@ Page Language="C#" AutoEventWireup="true" ValidateRequest="false" Inherits="ElteTo.admin.picture.edit" %>
 <!DOCTYPE html>
 <html xmlns="http://www.w3.org/1999/xhtml">
 <head id="Head1" runat="server">
