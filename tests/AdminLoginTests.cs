@@ -20,6 +20,7 @@ namespace Tests
         {
             Page p = LogIn(site);
             Assert.Equal("/admin/admin/list.aspx", p.Location);
+            Assert.Contains("/admin/dao4/list.aspx\">新闻</a>", site.Get(p.Location).Html);
         }
 
         [Fact]

@@ -7,6 +7,7 @@
 </head>
 <body>
     <form id="form1" runat="server">
+    <!-- #include virtual="/admin/menu.inc" -->
     <asp:ScriptManager ID="ScriptManager1" runat="server" />
     <p><a href="edit.aspx">添加管理员</a> | <a href="manager_pwd.aspx">修改密码</a></p>
     <p>

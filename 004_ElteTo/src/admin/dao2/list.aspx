@@ -7,6 +7,7 @@
 </head>
 <body>
     <form id="form1" runat="server">
+    <!-- #include virtual="/admin/menu.inc" -->
     <asp:ScriptManager ID="ScriptManager1" runat="server" />
     <p><a href="list.aspx">产品分类</a> | <a href="list2.aspx">产品列表</a> | <a href="edit.aspx">添加产品</a></p>
     <p>

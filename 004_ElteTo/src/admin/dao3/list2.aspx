@@ -7,6 +7,7 @@
 </head>
 <body>
     <form id="form1" runat="server">
+    <!-- #include virtual="/admin/menu.inc" -->
     <asp:ScriptManager ID="ScriptManager1" runat="server" />
     <p><a href="list2.aspx">栏目三列表</a> | <a href="edit.aspx">添加</a></p>
     <p>

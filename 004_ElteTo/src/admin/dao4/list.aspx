@@ -7,6 +7,7 @@
 </head>
 <body>
     <form id="form1" runat="server">
+    <!-- #include virtual="/admin/menu.inc" -->
     <asp:ScriptManager ID="ScriptManager1" runat="server" />
     <p><a href="list.aspx">新闻列表</a> | <a href="/newslist.aspx">前台新闻</a></p>
     <p>

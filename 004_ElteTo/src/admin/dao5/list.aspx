@@ -7,6 +7,7 @@
 </head>
 <body>
     <form id="form1" runat="server">
+    <!-- #include virtual="/admin/menu.inc" -->
     <asp:ScriptManager ID="ScriptManager1" runat="server" />
     <p><a href="list.aspx">留言列表</a></p>
     <p>

@@ -7,6 +7,7 @@
 </head>
 <body>
     <form id="form1" runat="server">
+    <!-- #include virtual="/admin/menu.inc" -->
     <asp:ScriptManager ID="ScriptManager1" runat="server" />
     <asp:Panel ID="Panel1" runat="server"><a href="list.aspx">添加导航</a></asp:Panel>
     <table>

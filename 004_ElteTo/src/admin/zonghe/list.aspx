@@ -7,6 +7,7 @@
 </head>
 <body>
     <form id="form1" runat="server">
+    <!-- #include virtual="/admin/menu.inc" -->
     <asp:ScriptManager ID="ScriptManager1" runat="server" />
     <table>
         <tr><th><a id="hrid" runat="server">选择</a> <a id="hrquanxuan" runat="server" href="#" onclick="var c=document.getElementsByTagName('input');for(var i=0;i<c.length;i++)if(c[i].type=='checkbox')c[i].checked=true;return false;">全选</a></th><th>标题</th><th>排序</th></tr>
