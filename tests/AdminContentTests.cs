@@ -52,6 +52,13 @@ namespace Tests
             list = Check(list, "btnDelete", 3);
             Assert.DoesNotContain("量具", list.Html);
             Assert.DoesNotContain("刀具", list.Html);
+
+            // Eleven categories put one on page 2; deleting it shows page 1 again.
+            for (int i = 4; i <= 11; i++) Submit(list, new Dictionary<string, string> { { "txtTitle", "类" + i } });
+            list = site.Post(site.Get("/admin/dao2/list.aspx"), null, "Aspage_All", "2");
+            Assert.Single(list.Names("chkId"));
+            list = Check(list, "btnDelete", 0);
+            Assert.Equal(10, list.Names("chkId").Count);
         }
 
         [Fact]

@@ -181,6 +181,17 @@ namespace Tests
                     Assert.Equal("红木门", Titles(svc.GetListTitleMohu("木")));
                 ChangeAndDelete(svc, id);
             });
+            // Members waiting under and over 24 hours (date arithmetic), and one row per repeated Cms_Liu1.
+            var members = new Torvador_MemberUserService(cs);
+            foreach (int hours in new[] { 1, 48 })
+                members.InsertItem(new TorvadorMemberUserLinQ { Cms_Title = hours + "h", Cms_Liu7 = "等待中...", Cms_Liu9 = 1, Cms_Time = DateTime.Now.AddHours(-hours) });
+            Assert.Equal("1h", Titles(new Torvador_MemberUserService(cs).GetListAllweishenhe()));
+            Assert.Equal("48h", Titles(new Torvador_MemberUserService(cs).GetListAllTime()));
+            var menus = new Torvador_Daohang2Service(cs);
+            int sort = 0;
+            foreach (string group in new[] { "甲", "甲", "乙" })
+                menus.InsertItem(new TorvadorDaohang2LinQ { Cms_Title = group, Cms_Liu1 = group, Cms_Liu10 = ++sort });
+            Assert.Equal("乙 甲", Titles(new Torvador_Daohang2Service(cs).GetListAllchongfu()));
             // The two mapped tables no service reads.
             var edc = new CMSDataContext(cs);
             edc.TorvadorNewsFenleiLinQ.InsertOnSubmit(new TorvadorNewsFenleiLinQ { Cms_Title = "分类" });

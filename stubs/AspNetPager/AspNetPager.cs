@@ -36,10 +36,10 @@ namespace Wuqi.Webdiyer
             set { ViewState["PageSize"] = value; }
         }
 
-        /// <summary>1-based.</summary>
+        /// <summary>1-based; never past the last page once the records shrink.</summary>
         public int CurrentPageIndex
         {
-            get { return (int)(ViewState["CurrentPageIndex"] ?? 1); }
+            get { return Math.Max(1, Math.Min((int)(ViewState["CurrentPageIndex"] ?? 1), PageCount)); }
             set { ViewState["CurrentPageIndex"] = value; }
         }
 

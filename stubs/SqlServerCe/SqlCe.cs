@@ -178,25 +178,63 @@ namespace System.Data.SqlServerCe
     public static class SqlCeDialect
     {
         private static readonly Regex Top = new Regex(@"\bSELECT\s+TOP\s*\((\d+|@p\d+)\)\s*", RegexOptions.IgnoreCase);
+        private static readonly Regex BigInt = new Regex(@"\bCONVERT\(BigInt,", RegexOptions.IgnoreCase);
+        private static readonly Regex DateAdd = new Regex(@"\bDATEADD\((ms|day),\s*", RegexOptions.IgnoreCase);
+        private static readonly Regex OuterApply = new Regex(@"\bOUTER APPLY \(\s*SELECT TOP \(1\) (.*?)\s+FROM\s+(\S+ AS (\[\w+\]))\s+WHERE\s+", RegexOptions.Singleline);
+        private static readonly Regex Alias = new Regex(@"\G\s*AS (\[\w+\])");
 
         public static string ToSqlite(string sql)
         {
             sql = sql.Replace("[dbo].", "").Replace("CONVERT(Int,@@IDENTITY)", "last_insert_rowid()");
             Match m;
+            while ((m = BigInt.Match(sql)).Success)
+            {
+                int end = Close(sql, m.Index + m.Length);
+                sql = sql.Substring(0, m.Index) + "CAST(" + sql.Substring(m.Index + m.Length, end - m.Index - m.Length) + " AS INTEGER" + sql.Substring(end);
+            }
+            // The last DATEADD holds no other, so nested calls are rewritten from the inside out into
+            // the text form that Mono.Data.Sqlite writes DateTime values in (no trailing zeros).
+            while ((m = DateAdd.Match(sql, Math.Max(0, sql.LastIndexOf("DATEADD(", StringComparison.OrdinalIgnoreCase)))).Success)
+            {
+                int comma = Close(sql, m.Index + m.Length, ','), end = Close(sql, comma + 1);
+                string n = sql.Substring(m.Index + m.Length, comma - m.Index - m.Length);
+                string modifier = m.Groups[1].Value.ToLowerInvariant() == "ms" ? "((" + n + ") / 1000.0) || ' seconds'" : "(" + n + ") || ' days'";
+                sql = sql.Substring(0, m.Index) + "rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', " + sql.Substring(comma + 1, end - comma - 1).Trim()
+                    + ", " + modifier + "), '0'), '.'" + sql.Substring(end);
+            }
+            // OUTER APPLY (SELECT TOP (1) cols FROM t AS a WHERE cond) AS b becomes a LEFT JOIN of that
+            // select, matched on the Id of the first row that the condition picks.
+            while ((m = OuterApply.Match(sql)).Success)
+            {
+                int end = Close(sql, m.Index + m.Length);
+                Match alias = Alias.Match(sql, end + 1);
+                string cond = sql.Substring(m.Index + m.Length, end - m.Index - m.Length).TrimEnd();
+                sql = sql.Substring(0, m.Index) + "LEFT JOIN (SELECT " + m.Groups[1].Value + " FROM " + m.Groups[2].Value + ") AS " + alias.Groups[1].Value
+                    + " ON " + alias.Groups[1].Value + ".[Id] = (SELECT " + m.Groups[3].Value + ".[Id] FROM " + m.Groups[2].Value + " WHERE " + cond + " LIMIT 1)"
+                    + sql.Substring(alias.Index + alias.Length);
+            }
             while ((m = Top.Match(sql)).Success)
             {
                 // The LIMIT goes at the end of the SELECT that TOP stands in: before the bracket
                 // that closes its sub-select, or at the end of the statement.
-                int depth = 0, end = sql.Length;
-                for (int i = m.Index + m.Length; i < sql.Length; i++)
-                {
-                    if (sql[i] == '(') depth++;
-                    else if (sql[i] == ')' && depth-- == 0) { end = i; break; }
-                }
+                int end = Close(sql, m.Index + m.Length);
                 string limit = " LIMIT " + m.Groups[1].Value;
                 sql = sql.Substring(0, m.Index) + "SELECT " + sql.Substring(m.Index + m.Length, end - m.Index - m.Length).TrimEnd() + limit + sql.Substring(end);
             }
             return sql;
+        }
+
+        /// <summary>The index of the bracket (or the given separator) that ends the text at this depth; else the end.</summary>
+        private static int Close(string sql, int start, char separator = ')')
+        {
+            int depth = 0;
+            for (int i = start; i < sql.Length; i++)
+            {
+                if (sql[i] == '(') depth++;
+                else if ((sql[i] == ')' || sql[i] == separator) && depth == 0) return i;
+                else if (sql[i] == ')') depth--;
+            }
+            return sql.Length;
         }
     }
 }
