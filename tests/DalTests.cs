@@ -12,8 +12,6 @@ namespace Tests
     /// <summary>The data services, each on a fresh empty database, called as the pages call them.</summary>
     public class DalTests
     {
-        const string SuperName = "yr6o02jrkwcptram08a35c4jt6b14fe9b07448596d66ca65b0f4ddeea6e4fjt6bd06";
-
         /// <summary>Runs the check on each service and names the service that fails.</summary>
         static void Each(object[] services, Action<dynamic> check)
         {
@@ -153,7 +151,7 @@ namespace Tests
         public void Admin_accounts_by_name_and_by_role()
         {
             var svc = new Torvador_AdminUserService(TestDatabase.Create());
-            int super = Add(svc, SuperName, 1).Id, admin = Add(svc, "admin", 2).Id, zhang = Add(svc, "zhang", 3).Id;
+            int super = Add(svc, AdminAccountTests.Super, 1).Id, admin = Add(svc, "admin", 2).Id, zhang = Add(svc, "zhang", 3).Id;
             svc = Fresh(svc);
             Assert.Equal(zhang, svc.GetCmsUsersByDept1("zhang").Id);
             Assert.Null(svc.GetCmsUsersByDept1("li"));
