@@ -27,7 +27,7 @@ namespace Garneno.Common
             }
 
 
-            string js = "WdatePicker({doubleCalendar:" + DoubleCalendar.ToString().ToLower() + ",dateFmt:'" + DateFormat + "',isShowWeek:" + ShowWeek.ToString().ToLower() + ",lang:'" + Lang + "'})";
+            string js = "WdatePicker({doubleCalendar:" + DoubleCalendar.ToString().ToLower() + ",dateFmt:'" + DateFormat + "',isShowWeek:" + ShowWeek.ToString().ToLower() + ",lang:'" + Lang + "'" + (Skin == SkinType.Default ? "" : ",skin:'" + Skin + "'") + "})";
 
             Attributes.Add("onclick", js);
             CssClass = "Wdate";
@@ -36,13 +36,13 @@ namespace Garneno.Common
 
         protected override void RenderContents(HtmlTextWriter output)
         {
-            output.Write(Text);
+            output.Write(System.Web.HttpUtility.HtmlEncode(Text));
         }
 
         [DisplayName("Date Format"),
         Description("Input Date Format For Display,DEMO:'yyyy/MM/dd'"),
         Category("DateIimePicker"),
-        DefaultValue("yyyy/MM/dd")]
+        DefaultValue("yyyy-MM-dd")]
         public string DateFormat
         {
             get { return (ViewState["DateFormat"] == null) ? "yyyy-MM-dd" : ViewState["DateFormat"].ToString(); }
@@ -228,14 +228,14 @@ namespace Garneno.Common
 
                 if (IsTWDate)
                 {
-                    if (!string.IsNullOrEmpty(value.ToString()))
+                    if (!string.IsNullOrEmpty(value))
                     {
                         RealDateString = value;
                     }
                 }
                 else
                 {
-                    if (!string.IsNullOrEmpty(value.ToString()))
+                    if (!string.IsNullOrEmpty(value))
                     {
                         RealDateString = value;
                     }
@@ -255,16 +255,16 @@ namespace Garneno.Common
                 String year = String.Empty;
                 if (IsTWDate)
                 {
-                    int yearIndex = this.DateFormat.IndexOf("yyy");
-                    if (yearIndex >= 0)
+                    int yearIndex = this.DateFormat.IndexOf("yyy"), rocYear;
+                    if (yearIndex >= 0 && this.Text.Length >= yearIndex + 3 && int.TryParse(this.Text.Substring(yearIndex, 3), out rocYear))
                     {
-                        year = Convert.ToString(Convert.ToInt32(this.Text.Substring(yearIndex, 3)) + 1911);
+                        year = Convert.ToString(rocYear + 1911);
                     }
                 }
                 else
                 {
                     int yearIndex = this.DateFormat.IndexOf("yyyy");
-                    if (yearIndex >= 0)
+                    if (yearIndex >= 0 && this.Text.Length >= yearIndex + 4)
                     {
                         year = this.Text.Substring(yearIndex, 4);
                     }
@@ -285,7 +285,7 @@ namespace Garneno.Common
             {
                 String month = String.Empty;
                 int monthIndex = this.DateFormat.IndexOf("MM");
-                if (monthIndex >= 0)
+                if (monthIndex >= 0 && this.Text.Length >= monthIndex + 2)
                 {
                     month = this.Text.Substring(monthIndex, 2);
                 }
@@ -304,7 +304,7 @@ namespace Garneno.Common
             {
                 String day = String.Empty;
                 int dayIndex = this.DateFormat.IndexOf("dd");
-                if (dayIndex >= 0)
+                if (dayIndex >= 0 && this.Text.Length >= dayIndex + 2)
                 {
                     day = this.Text.Substring(dayIndex, 2);
                 }
@@ -323,7 +323,7 @@ namespace Garneno.Common
             {
                 String hour = String.Empty;
                 int hourIndex = this.DateFormat.IndexOf("HH");
-                if (hourIndex >= 0)
+                if (hourIndex >= 0 && this.Text.Length >= hourIndex + 2)
                 {
                     hour =this.Text.Substring(hourIndex, 2);
                 }
@@ -342,7 +342,7 @@ namespace Garneno.Common
             {
                 string minute = String.Empty;
                 int minuteIndex = this.DateFormat.IndexOf("mm");
-                if (minuteIndex >= 0)
+                if (minuteIndex >= 0 && this.Text.Length >= minuteIndex + 2)
                 {
                     minute = this.Text.Substring(minuteIndex, 2);
                 }
@@ -361,7 +361,7 @@ namespace Garneno.Common
             {
                 string second = String.Empty;
                 int secondIndex = this.DateFormat.IndexOf("ss");
-                if (secondIndex >= 0)
+                if (secondIndex >= 0 && this.Text.Length >= secondIndex + 2)
                 {
                     second = this.Text.Substring(secondIndex, 2);
                 }

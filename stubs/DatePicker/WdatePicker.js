@@ -8,7 +8,8 @@
  * focused element, or options.el) and writes the chosen date into it in options.dateFmt.
  * Options the controls pass: dateFmt (tokens yyyy, yyy (ROC year, year - 1911), MM, M, dd, d,
  * HH, H, mm, m, ss, s; default yyyy-MM-dd), lang ('zh-cn', 'zh-tw', 'en'), isShowWeek (ISO week
- * numbers) and doubleCalendar (two months side by side).
+ * numbers), doubleCalendar (two months side by side) and skin (a look other than the default;
+ * this stand-in has one look and ignores it).
  */
 (function () {
     var texts = {

@@ -56,7 +56,7 @@ namespace Auto.WebControls
         //Web路径
         protected string ImageRoot
         {
-            get { return System.Web.HttpContext.Current.Request.ApplicationPath + "/Image/"; }
+            get { return AppName + "/Image/"; }
         }
         protected string RootPath
         {

@@ -35,18 +35,18 @@ namespace VELNENIX.WebControls
 
             if (!cs.IsClientScriptBlockRegistered("DateTextBoxJavaScript"))
             {
-                string scriptFile = "WebControls/DatePicker/WdatePicker.js";
+                string scriptFile = ResolveUrl("~/WebControls/DatePicker/WdatePicker.js");
                 // Fails at render time instead of emitting a script tag that would not load.
                 if (!File.Exists(Page.Server.MapPath(scriptFile)))
                 {
                     throw new Exception("You need to copy the WebControls folder to the root of your web application. DateTimeTextBox requires the client-script file WdatePicker.js located in ~/WebControls/DatePicker (~/ being the root of your web-app)");
                 }
-                // The path is relative, so it resolves against the current page's URL.
+                // The path is taken from the application root, so pages in subfolders load it too.
                 cs.RegisterClientScriptBlock(GetType(), "DateTextBoxJavaScript", "<script type='text/javascript' src='" + scriptFile + "'></script>\n");
             }
-            // Booleans are lowercased to match JavaScript literals; DateFormat and Lang are
-            // inserted into single quotes as they stand.
-            string script = "WdatePicker({doubleCalendar:" + DoubleCalendar.ToString().ToLower() + ",dateFmt:'" + DateFormat + "',isShowWeek:" + ShowWeek.ToString().ToLower() + ",lang:'" + Lang + "'})";
+            // Booleans are lowercased to match JavaScript literals; DateFormat, Lang and a skin other
+            // than the default are inserted into single quotes as they stand.
+            string script = "WdatePicker({doubleCalendar:" + DoubleCalendar.ToString().ToLower() + ",dateFmt:'" + DateFormat + "',isShowWeek:" + ShowWeek.ToString().ToLower() + ",lang:'" + Lang + "'" + (Skin == SkinType.Default ? "" : ",skin:'" + Skin + "'") + "})";
 
             this.Attributes.Add("onclick", script);
 
@@ -57,24 +57,22 @@ namespace VELNENIX.WebControls
         }
 
         /// <summary>
-        /// Writes the text as element content.
+        /// Writes the text, HTML-encoded, as element content.
         /// </summary>
         protected override void RenderContents(System.Web.UI.HtmlTextWriter output)
         {
-            output.Write(this.Text);
+            output.Write(System.Web.HttpUtility.HtmlEncode(this.Text));
         }
 
         #region ""
         [Category("DateIimePicker")]
-        [DefaultValue("yyyy/MM/dd")]
+        [DefaultValue("yyyy-MM-dd")]
         [Description("Input Date Format For Display,DEMO:'yyyy/MM/dd'")]
         [DisplayName("Date Format")]
         public string DateFormat
         {
             get
             {
-                // The getter falls back to "yyyy-MM-dd" although the designer default says
-                // "yyyy/MM/dd".
                 return ViewState["DateFormat"] == null ? "yyyy-MM-dd" : ViewState["DateFormat"].ToString();
             }
             set
@@ -329,13 +327,13 @@ namespace VELNENIX.WebControls
                 this.ViewState["Text"] = value;
                 if (IsTWDate)
                 {
-                    if (!string.IsNullOrEmpty(value.ToString()))
+                    if (!string.IsNullOrEmpty(value))
                     {
                         RealDateString = value;
                     }
                 }
                 else {
-                    if (!string.IsNullOrEmpty(value.ToString()))
+                    if (!string.IsNullOrEmpty(value))
                     {
                         RealDateString = value;
                     }
@@ -359,17 +357,18 @@ namespace VELNENIX.WebControls
                     // The three ROC year digits are read at the position of "yyy" in the format
                     // and converted to Gregorian by adding 1911, e.g. "112" becomes "2023".
                     int strInt = DateFormat.IndexOf("yyy");
-                    if (strInt >= 0)
+                    int year;
+                    // Text must match DateFormat character for character. A shorter text or
+                    // non-digits there give no year.
+                    if (strInt >= 0 && Text.Length >= strInt + 3 && int.TryParse(Text.Substring(strInt, 3), out year))
                     {
-                        // Text must match DateFormat character for character. A shorter text makes
-                        // Substring throw, and non-digits make the conversion throw.
-                        s = Convert.ToString(Convert.ToInt32(Text.Substring(strInt, 3)) + 1911);
+                        s = Convert.ToString(year + 1911);
                     }
                 }
                 else
                 {
                     int strInt = DateFormat.IndexOf("yyyy");
-                    if (strInt >= 0)
+                    if (strInt >= 0 && Text.Length >= strInt + 4)
                     {
                         // Parts are cut by the position of their pattern in DateFormat. Formats
                         // with variable-width fields such as "M" or "d" will misalign.
@@ -392,7 +391,7 @@ namespace VELNENIX.WebControls
             {
                 string s = string.Empty;
                 int strInt = DateFormat.IndexOf("MM");
-                if (strInt >= 0)
+                if (strInt >= 0 && Text.Length >= strInt + 2)
                 {
                     s = Text.Substring(strInt, 2);
                 }
@@ -412,7 +411,7 @@ namespace VELNENIX.WebControls
             {
                 string s = string.Empty;                
                 int strInt = DateFormat.IndexOf("dd");
-                if (strInt >= 0)
+                if (strInt >= 0 && Text.Length >= strInt + 2)
                 {
                     s = Text.Substring(strInt, 2);
                 }
@@ -435,7 +434,7 @@ namespace VELNENIX.WebControls
             {
                 string s = string.Empty;
                 int strInt = DateFormat.IndexOf("HH");
-                if (strInt >= 0)
+                if (strInt >= 0 && Text.Length >= strInt + 2)
                 {
                     s = Text.Substring(strInt, 2);
                 }
@@ -457,7 +456,7 @@ namespace VELNENIX.WebControls
                 // Lowercase "mm" means minutes and uppercase "MM" means month, so the two are
                 // located separately.
                 int strInt = DateFormat.IndexOf("mm");
-                if (strInt >= 0)
+                if (strInt >= 0 && Text.Length >= strInt + 2)
                 {
                     s = Text.Substring(strInt, 2);
                 }
@@ -477,7 +476,7 @@ namespace VELNENIX.WebControls
             {
                 string s = string.Empty;
                 int strInt = DateFormat.IndexOf("ss");
-                if (strInt >= 0)
+                if (strInt >= 0 && Text.Length >= strInt + 2)
                 {
                     s = Text.Substring(strInt, 2);
                 }
