@@ -17,24 +17,29 @@ namespace Garneno.Common
         //加密 
         public static string Encrypt(string Text, string sKey)
         {
-            DESCryptoServiceProvider des = new DESCryptoServiceProvider();
-            byte[] inputByteArray; //定义字节数组，用来存储要加密的字符串 
-
-            inputByteArray = Encoding.Default.GetBytes(Text); //将要加密的字符串转换为字节数组。 
-            //根据网站的密钥创建密钥和初始化向量
-            des.Key = ASCIIEncoding.ASCII.GetBytes(System.Web.Security.FormsAuthentication.HashPasswordForStoringInConfigFile(sKey, "md5").Substring(0, 8));
-            des.IV = ASCIIEncoding.ASCII.GetBytes(System.Web.Security.FormsAuthentication.HashPasswordForStoringInConfigFile(sKey, "md5").Substring(0, 8));
-            MemoryStream ms = new MemoryStream();//创建内存流 
-            CryptoStream cs = new CryptoStream(ms, des.CreateEncryptor(), CryptoStreamMode.Write);//用于加密的流  
-            cs.Write(inputByteArray, 0, inputByteArray.Length);  //向加密流中写入加密信息  
-            cs.FlushFinalBlock();  //释放加密流 
-
-            StringBuilder ret = new StringBuilder();
-            foreach (byte b in ms.ToArray())
+            using (DESCryptoServiceProvider des = new DESCryptoServiceProvider())
             {
-                ret.AppendFormat("{0:X2}", b);//转换类型 
+                byte[] inputByteArray; //定义字节数组，用来存储要加密的字符串 
+
+                inputByteArray = Encoding.Default.GetBytes(Text); //将要加密的字符串转换为字节数组。 
+                //根据网站的密钥创建密钥和初始化向量
+                des.Key = ASCIIEncoding.ASCII.GetBytes(System.Web.Security.FormsAuthentication.HashPasswordForStoringInConfigFile(sKey, "md5").Substring(0, 8));
+                des.IV = ASCIIEncoding.ASCII.GetBytes(System.Web.Security.FormsAuthentication.HashPasswordForStoringInConfigFile(sKey, "md5").Substring(0, 8));
+                using (MemoryStream ms = new MemoryStream())//创建内存流 
+                using (ICryptoTransform transform = des.CreateEncryptor())
+                using (CryptoStream cs = new CryptoStream(ms, transform, CryptoStreamMode.Write))//用于加密的流  
+                {
+                    cs.Write(inputByteArray, 0, inputByteArray.Length);  //向加密流中写入加密信息  
+                    cs.FlushFinalBlock();  //释放加密流 
+
+                    StringBuilder ret = new StringBuilder();
+                    foreach (byte b in ms.ToArray())
+                    {
+                        ret.AppendFormat("{0:X2}", b);//转换类型 
+                    }
+                    return ret.ToString();
+                }
             }
-            return ret.ToString();
         }
 
         //解密 
@@ -46,24 +51,29 @@ namespace Garneno.Common
         //解密 
         public static string Decrypt(string Text, string sKey)
         {
-            DESCryptoServiceProvider des = new DESCryptoServiceProvider();
-            int len;
-            len = Text.Length / 2;
-            byte[] inputByteArray = new byte[len];
-            int x, i;
-            for (x = 0; x < len; x++)
+            using (DESCryptoServiceProvider des = new DESCryptoServiceProvider())
             {
-                i = Convert.ToInt32(Text.Substring(x * 2, 2), 16);
-                inputByteArray[x] = (byte)i;
+                int len;
+                len = Text.Length / 2;
+                byte[] inputByteArray = new byte[len];
+                int x, i;
+                for (x = 0; x < len; x++)
+                {
+                    i = Convert.ToInt32(Text.Substring(x * 2, 2), 16);
+                    inputByteArray[x] = (byte)i;
+                }
+                //根据网站的密钥创建密钥和初始化向量
+                des.Key = ASCIIEncoding.ASCII.GetBytes(System.Web.Security.FormsAuthentication.HashPasswordForStoringInConfigFile(sKey, "md5").Substring(0, 8));
+                des.IV = ASCIIEncoding.ASCII.GetBytes(System.Web.Security.FormsAuthentication.HashPasswordForStoringInConfigFile(sKey, "md5").Substring(0, 8));
+                using (MemoryStream ms = new MemoryStream())   //创建内存流 
+                using (ICryptoTransform transform = des.CreateDecryptor())
+                using (CryptoStream cs = new CryptoStream(ms, transform, CryptoStreamMode.Write))  //用于解密的流 
+                {
+                    cs.Write(inputByteArray, 0, inputByteArray.Length);   //向解密流中写入解密信息 
+                    cs.FlushFinalBlock();   //释放解密流 
+                    return Encoding.Default.GetString(ms.ToArray());
+                }
             }
-            //根据网站的密钥创建密钥和初始化向量
-            des.Key = ASCIIEncoding.ASCII.GetBytes(System.Web.Security.FormsAuthentication.HashPasswordForStoringInConfigFile(sKey, "md5").Substring(0, 8));
-            des.IV = ASCIIEncoding.ASCII.GetBytes(System.Web.Security.FormsAuthentication.HashPasswordForStoringInConfigFile(sKey, "md5").Substring(0, 8));
-            MemoryStream ms = new MemoryStream();   //创建内存流 
-            CryptoStream cs = new CryptoStream(ms, des.CreateDecryptor(), CryptoStreamMode.Write);  //用于解密的流 
-            cs.Write(inputByteArray, 0, inputByteArray.Length);   //向解密流中写入解密信息 
-            cs.FlushFinalBlock();   //释放解密流 
-            return Encoding.Default.GetString(ms.ToArray());
         }
 
 
