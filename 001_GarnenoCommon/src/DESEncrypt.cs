@@ -53,14 +53,11 @@ namespace Garneno.Common
         {
             using (DESCryptoServiceProvider des = new DESCryptoServiceProvider())
             {
-                int len;
-                len = Text.Length / 2;
+                int len = Text.Length / 2;
                 byte[] inputByteArray = new byte[len];
-                int x, i;
-                for (x = 0; x < len; x++)
+                for (int x = 0; x < len; x++)
                 {
-                    i = Convert.ToInt32(Text.Substring(x * 2, 2), 16);
-                    inputByteArray[x] = (byte)i;
+                    inputByteArray[x] = Convert.ToByte(Text.Substring(x * 2, 2), 16);
                 }
                 //根据网站的密钥创建密钥和初始化向量
                 des.Key = ASCIIEncoding.ASCII.GetBytes(System.Web.Security.FormsAuthentication.HashPasswordForStoringInConfigFile(sKey, "md5").Substring(0, 8));

@@ -218,8 +218,8 @@ namespace Garneno.Common
         {
             get
             {
-                string IsTWDateText = (string)ViewState["Text"];
-                return ((IsTWDateText == null) ? String.Empty : IsTWDateText);
+                string text = (string)ViewState["Text"];
+                return ((text == null) ? String.Empty : text);
 
             }
             set

@@ -1,7 +1,5 @@
 using System.Collections;
 using System.ComponentModel;
-using System.Web.UI.WebControls;
-using System.Web.UI.HtmlControls;
 
 namespace Garneno.Common
 {
