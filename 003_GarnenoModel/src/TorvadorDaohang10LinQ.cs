@@ -84,12 +84,9 @@ namespace Garneno.Model
             }
             set
             {
-                int? nullable = this._Cms_Liu10;
-                int? nullable2 = value;
-                // Both tests are needed, because comparing values alone treats null and 0 as
-                // equal. Going from null to 0 gives 0 == 0, but HasValue goes from false to true,
-                // so a change is raised. Going from 5 to 5 raises nothing.
-                if ((nullable.GetValueOrDefault() != nullable2.GetValueOrDefault()) || (nullable.HasValue != nullable2.HasValue))
+                // The nullable comparison tells null from 0: going from null to 0 raises a
+                // change, while going from 5 to 5 raises nothing.
+                if (this._Cms_Liu10 != value)
                 {
                     this.SendPropertyChanging();
                     this._Cms_Liu10 = value;
@@ -107,9 +104,7 @@ namespace Garneno.Model
             }
             set
             {
-                int? nullable = this._Cms_Liu11;
-                int? nullable2 = value;
-                if ((nullable.GetValueOrDefault() != nullable2.GetValueOrDefault()) || (nullable.HasValue != nullable2.HasValue))
+                if (this._Cms_Liu11 != value)
                 {
                     this.SendPropertyChanging();
                     this._Cms_Liu11 = value;
@@ -127,9 +122,7 @@ namespace Garneno.Model
             }
             set
             {
-                int? nullable = this._Cms_Liu9;
-                int? nullable2 = value;
-                if ((nullable.GetValueOrDefault() != nullable2.GetValueOrDefault()) || (nullable.HasValue != nullable2.HasValue))
+                if (this._Cms_Liu9 != value)
                 {
                     this.SendPropertyChanging();
                     this._Cms_Liu9 = value;
@@ -147,11 +140,8 @@ namespace Garneno.Model
             }
             set
             {
-                DateTime? nullable = this._Cms_Time;
-                DateTime? nullable2 = value;
-                // This is the same two-part test: null and DateTime.MinValue share a default value
-                // and differ only in HasValue.
-                if ((nullable.GetValueOrDefault() != nullable2.GetValueOrDefault()) || (nullable.HasValue != nullable2.HasValue))
+                // In the same way, null and DateTime.MinValue count as different values.
+                if (this._Cms_Time != value)
                 {
                     this.SendPropertyChanging();
                     this._Cms_Time = value;
@@ -377,9 +367,7 @@ namespace Garneno.Model
             }
             set
             {
-                int? nullable = this._Cms_Id;
-                int? nullable2 = value;
-                if ((nullable.GetValueOrDefault() != nullable2.GetValueOrDefault()) || (nullable.HasValue != nullable2.HasValue))
+                if (this._Cms_Id != value)
                 {
                     this.SendPropertyChanging();
                     this._Cms_Id = value;
