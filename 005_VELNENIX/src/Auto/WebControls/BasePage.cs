@@ -4,10 +4,6 @@ using System.Web.UI;
 using System.Text.RegularExpressions;
 
 
-using System.Web.UI.WebControls;
-using System.Web.UI.HtmlControls;
-
-
 namespace Auto.WebControls
 {
     public class BasePage : System.Web.UI.Page

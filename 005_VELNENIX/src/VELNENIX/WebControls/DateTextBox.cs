@@ -356,23 +356,23 @@ namespace VELNENIX.WebControls
                 {
                     // The three ROC year digits are read at the position of "yyy" in the format
                     // and converted to Gregorian by adding 1911, e.g. "112" becomes "2023".
-                    int strInt = DateFormat.IndexOf("yyy");
+                    int index = DateFormat.IndexOf("yyy");
                     int year;
                     // Text must match DateFormat character for character. A shorter text or
                     // non-digits there give no year.
-                    if (strInt >= 0 && Text.Length >= strInt + 3 && int.TryParse(Text.Substring(strInt, 3), out year))
+                    if (index >= 0 && Text.Length >= index + 3 && int.TryParse(Text.Substring(index, 3), out year))
                     {
                         s = Convert.ToString(year + 1911);
                     }
                 }
                 else
                 {
-                    int strInt = DateFormat.IndexOf("yyyy");
-                    if (strInt >= 0 && Text.Length >= strInt + 4)
+                    int index = DateFormat.IndexOf("yyyy");
+                    if (index >= 0 && Text.Length >= index + 4)
                     {
                         // Parts are cut by the position of their pattern in DateFormat. Formats
                         // with variable-width fields such as "M" or "d" will misalign.
-                        s = Text.Substring(strInt, 4);
+                        s = Text.Substring(index, 4);
                     }
                 }
                 return (s == null) ? string.Empty : s;
@@ -390,10 +390,10 @@ namespace VELNENIX.WebControls
             get
             {
                 string s = string.Empty;
-                int strInt = DateFormat.IndexOf("MM");
-                if (strInt >= 0 && Text.Length >= strInt + 2)
+                int index = DateFormat.IndexOf("MM");
+                if (index >= 0 && Text.Length >= index + 2)
                 {
-                    s = Text.Substring(strInt, 2);
+                    s = Text.Substring(index, 2);
                 }
                 return (s == null) ? string.Empty : s;
             }
@@ -410,10 +410,10 @@ namespace VELNENIX.WebControls
             get
             {
                 string s = string.Empty;                
-                int strInt = DateFormat.IndexOf("dd");
-                if (strInt >= 0 && Text.Length >= strInt + 2)
+                int index = DateFormat.IndexOf("dd");
+                if (index >= 0 && Text.Length >= index + 2)
                 {
-                    s = Text.Substring(strInt, 2);
+                    s = Text.Substring(index, 2);
                 }
                 return (s == null) ? string.Empty : s;
             }
@@ -433,10 +433,10 @@ namespace VELNENIX.WebControls
             get
             {
                 string s = string.Empty;
-                int strInt = DateFormat.IndexOf("HH");
-                if (strInt >= 0 && Text.Length >= strInt + 2)
+                int index = DateFormat.IndexOf("HH");
+                if (index >= 0 && Text.Length >= index + 2)
                 {
-                    s = Text.Substring(strInt, 2);
+                    s = Text.Substring(index, 2);
                 }
                 return (s == null) ? string.Empty : s;
             }
@@ -455,10 +455,10 @@ namespace VELNENIX.WebControls
                 string s = string.Empty;
                 // Lowercase "mm" means minutes and uppercase "MM" means month, so the two are
                 // located separately.
-                int strInt = DateFormat.IndexOf("mm");
-                if (strInt >= 0 && Text.Length >= strInt + 2)
+                int index = DateFormat.IndexOf("mm");
+                if (index >= 0 && Text.Length >= index + 2)
                 {
-                    s = Text.Substring(strInt, 2);
+                    s = Text.Substring(index, 2);
                 }
                 return (s == null) ? string.Empty : s;
             }
@@ -475,10 +475,10 @@ namespace VELNENIX.WebControls
             get
             {
                 string s = string.Empty;
-                int strInt = DateFormat.IndexOf("ss");
-                if (strInt >= 0 && Text.Length >= strInt + 2)
+                int index = DateFormat.IndexOf("ss");
+                if (index >= 0 && Text.Length >= index + 2)
                 {
-                    s = Text.Substring(strInt, 2);
+                    s = Text.Substring(index, 2);
                 }
                 return (s == null) ? string.Empty : s;
             }
