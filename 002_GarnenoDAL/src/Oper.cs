@@ -21,8 +21,7 @@ namespace Garneno.DAL
             StreamReader sr = new StreamReader(filePath, encoding);
             try
             {
-                string MyString = sr.ReadToEnd();
-                return MyString;
+                return sr.ReadToEnd();
             }
             catch (Exception error)
             {

@@ -215,8 +215,7 @@ namespace Garneno.DAL
             {
                 // The row to change is chosen by linqObj.Id, so that Id must already exist in the
                 // table.
-                var dt = UpdateById(linqObj.Id, linqObj);
-                return dt;
+                return UpdateById(linqObj.Id, linqObj);
             }
             catch (System.Data.SqlClient.SqlException ex)
             {

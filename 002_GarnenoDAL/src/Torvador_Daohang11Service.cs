@@ -134,8 +134,7 @@ namespace Garneno.DAL
             {
                 // Uses the Id inside linqObj to pick the row; other fields come from the same
                 // object.
-                bool returnV = UpdateById(linqObj.Id, linqObj);
-                return returnV;
+                return UpdateById(linqObj.Id, linqObj);
             }
             catch (System.Data.SqlClient.SqlException ex)
             {

@@ -231,8 +231,7 @@ namespace Garneno.DAL
             {
                 // The update key comes from linqObj.Id itself, so an object with Id 0 looks for
                 // row 0.
-                bool l = UpdateById(linqObj.Id, linqObj);
-                return l;
+                return UpdateById(linqObj.Id, linqObj);
             }
             catch (SqlException e)
             {

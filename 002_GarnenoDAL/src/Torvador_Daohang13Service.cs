@@ -273,8 +273,7 @@ namespace Garneno.DAL
             try
             {
                 // Uses the Id carried by the object itself to locate the row to change.
-                bool i = UpdateById(linqObj.Id, linqObj);//实体类里面ID ID
-                return i;
+                return UpdateById(linqObj.Id, linqObj);//实体类里面ID ID
             }
             catch (SqlException)
             {

@@ -217,8 +217,7 @@ namespace Garneno.DAL
             {
                  // UpdateById catches SqlException itself, so this catch only sees what escapes
                  // it; a missing Id still surfaces as InvalidOperationException.
-                 bool NFresult = UpdateById(linqObj.Id, linqObj);
-                return NFresult;
+                 return UpdateById(linqObj.Id, linqObj);
             }
             catch (SqlException e)
             {

@@ -198,8 +198,7 @@ namespace Garneno.DAL
                 // The call returns false rather than throwing only for SQL errors; when no row has
                 // linqObj.Id, First() inside UpdateById throws InvalidOperationException, which
                 // neither catch handles.
-                var LinqObj = UpdateById(linqObj.Id, linqObj);
-                return LinqObj;
+                return UpdateById(linqObj.Id, linqObj);
             }
             catch (System.Data.SqlClient.SqlException)
             {

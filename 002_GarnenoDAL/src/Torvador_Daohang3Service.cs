@@ -202,8 +202,7 @@ namespace Garneno.DAL
         {
             try
             {
-                Boolean f = UpdateById(linqObj.Id, linqObj);
-                return f;
+                return UpdateById(linqObj.Id, linqObj);
             }
             catch (SqlException)
             {

@@ -302,7 +302,7 @@ namespace Garneno.DAL
             {
                 // Updates the row whose Id matches linqObj.Id, using the same field-by-field copy
                 // as UpdateById.
-                return UpdateById(linqObj.Id, linqObj); ;
+                return UpdateById(linqObj.Id, linqObj);
             }
             catch (SqlException ex)
             {

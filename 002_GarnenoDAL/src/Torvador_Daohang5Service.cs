@@ -276,8 +276,7 @@ namespace Garneno.DAL
             {
                 // The row to change is found by linqObj.Id, so that field must hold an existing
                 // Id.
-                bool dt = this.UpdateById(linqObj.Id, linqObj);
-                return dt;
+                return this.UpdateById(linqObj.Id, linqObj);
             }
             catch (SqlException)
             {

@@ -193,8 +193,7 @@ namespace Garneno.DAL
             {
                 // The key comes from the object itself, so the object must carry the key of an
                 // existing row.
-                bool objpanduan = UpdateById(linqObj.Id, linqObj);
-                return objpanduan;
+                return UpdateById(linqObj.Id, linqObj);
             }
             catch (System.Data.SqlClient.SqlException)
             {

@@ -30,7 +30,7 @@ namespace Garneno.DAL
             var query = from u in edc.TorvadorDaohang9LinQ
                         orderby u.Cms_Liu10 descending, u.Id descending
                         select u;
-            return query.ToList(); ;
+            return query.ToList();
         }
 
 		/// <summary>
@@ -234,8 +234,7 @@ namespace Garneno.DAL
             {
                 // The Id is taken from the passed object, and the tracked row is updated rather
                 // than the passed instance.
-                var temp = UpdateById(linqObj.Id, linqObj);
-                return temp;
+                return UpdateById(linqObj.Id, linqObj);
             }
             catch (System.Data.SqlClient.SqlException ex)
             {

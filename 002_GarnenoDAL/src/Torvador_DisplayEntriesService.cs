@@ -28,7 +28,7 @@ namespace Garneno.DAL
             // No orderby is given, so rows come back in whatever order the database returns them.
             var query = from u in edc.TorvadorDisplayEntriesLinQ
 			            select u;
-            return query.ToList(); ;
+            return query.ToList();
         }
 
 		/// <summary>
@@ -124,8 +124,7 @@ namespace Garneno.DAL
             {
                 // Updates go through UpdateById using the object's own Id, so the tracked row is
                 // changed rather than the passed instance.
-                var temp = UpdateById(linqObj.Id, linqObj);
-                return temp;
+                return UpdateById(linqObj.Id, linqObj);
             }
             catch (System.Data.SqlClient.SqlException ex)
             {

@@ -38,21 +38,18 @@ namespace Garneno.DAL
         public List<TorvadorNavigationLinQ> GetListAll()
         {
             // Sorting by Id second gives entries with equal order values a fixed order.
-            var Q = edc.TorvadorNavigationLinQ.OrderBy(u => u.Cms_Liu10).ThenBy(u => u.Id).ToList();
-            return Q;
+            return edc.TorvadorNavigationLinQ.OrderBy(u => u.Cms_Liu10).ThenBy(u => u.Id).ToList();
         }
 
 
         public List<TorvadorNavigationLinQ> GetListAllasc()
         {
-            var Q = edc.TorvadorNavigationLinQ.OrderBy(u => u.Id).ToList();
-            return Q;
+            return edc.TorvadorNavigationLinQ.OrderBy(u => u.Id).ToList();
         }
 
         public List<TorvadorNavigationLinQ> GetListAll(int id)
         {
-            var Q = edc.TorvadorNavigationLinQ.Where(u => u.Id == id).OrderByDescending(u => u.Cms_Liu10).ThenByDescending(u => u.Id).ToList();
-            return Q;
+            return edc.TorvadorNavigationLinQ.Where(u => u.Id == id).OrderByDescending(u => u.Cms_Liu10).ThenByDescending(u => u.Id).ToList();
         }
 
 
@@ -65,8 +62,7 @@ namespace Garneno.DAL
         public TorvadorNavigationLinQ GetAll(int id)
         {
             // First throws when the id is missing. GetTableReadId returns null in that case.
-            var Q = edc.TorvadorNavigationLinQ.Where(u => u.Id == id).OrderByDescending(u => u.Cms_Liu10).ThenByDescending(u => u.Id).First();
-            return Q;
+            return edc.TorvadorNavigationLinQ.Where(u => u.Id == id).OrderByDescending(u => u.Cms_Liu10).ThenByDescending(u => u.Id).First();
         }
 
         /// <summary>

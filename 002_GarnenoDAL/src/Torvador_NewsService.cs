@@ -244,8 +244,7 @@ namespace Garneno.DAL
             {
                 // Uses the Id carried inside the object, so linqObj.Id must already name an
                 // existing row.
-                bool result = UpdateById(linqObj.Id, linqObj);
-                return result;
+                return UpdateById(linqObj.Id, linqObj);
             }
             catch (SqlException)
             {

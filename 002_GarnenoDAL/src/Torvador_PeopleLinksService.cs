@@ -213,11 +213,10 @@ namespace Garneno.DAL
             {
                 // The target row is the one whose Id equals linqObj.Id, so linqObj must carry the
                 // Id of an existing row.
-                bool lin = UpdateById(
+                return UpdateById(
                     linqObj.Id,
                     linqObj
                     );
-                return lin;
             }
             catch (SqlException ex)
             {

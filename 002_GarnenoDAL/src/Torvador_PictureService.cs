@@ -247,8 +247,7 @@ namespace Garneno.DAL
             {
                 // The target row is found by linqObj.Id, so the object must carry the Id of an
                 // existing record.
-                bool flg = UpdateById(linqObj.Id, linqObj);
-                return flg;
+                return UpdateById(linqObj.Id, linqObj);
             }
             catch (SqlException ex)
             {
