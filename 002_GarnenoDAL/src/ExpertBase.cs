@@ -1,10 +1,6 @@
 #region using
 
-using System.Web;
-using System.Data.Linq;
-using Garneno.Common;
 using Garneno.Model;
-using System.Data.Linq.Mapping;
 
 #endregion
 

@@ -1,8 +1,6 @@
 using System;
-using System.Web;
 using System.IO;
 using System.Text;
-using System.Xml.XPath;
 
 namespace Garneno.DAL
 {

@@ -1,10 +1,8 @@
-using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Linq;
 using Garneno.Model;
-using System.Data.Linq;
 namespace Garneno.DAL
 {
     /// <summary>

@@ -1,7 +1,5 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Data.Linq;
 using Garneno.Model;
 
 namespace Garneno.DAL

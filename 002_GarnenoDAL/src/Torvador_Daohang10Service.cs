@@ -1,13 +1,7 @@
-using System;
-using System.Data;
 using System.Linq;
-using System.Web;
-using System.Data.Linq;
 using System.Data.Linq.SqlClient;
 using System.Data.SqlClient;
-using System.Linq.Expressions;
 using Garneno.Model;
-using Garneno.DAL;
 using System.ComponentModel;
 using System.Collections.Generic;
 namespace Garneno.DAL

@@ -1,9 +1,7 @@
-using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data.Linq.SqlClient;
 using System.Linq;
-using Garneno.Common;
 using Garneno.Model;
 
 namespace Garneno.DAL

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Data.Linq.SqlClient;
 using System.Data.SqlClient;
 using System.Linq;
-using System.Web;
 using Garneno.Model;
 
 namespace Garneno.DAL

@@ -1,10 +1,6 @@
-using System;
-using System.Data;
 using Garneno.Model;
-using Garneno.Common;
 using System.Collections.Generic;
 using System.Linq;
-using System.Web;
 using System.Data.SqlClient;
 using System.Data.Linq.SqlClient;
 using System.ComponentModel;

@@ -1,11 +1,8 @@
-using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using System.Web;
 using Garneno.Model;
 using System.Data.SqlClient;
-using Garneno.Common;
 using System.Data.Linq.SqlClient;
 namespace Garneno.DAL
 {

@@ -1,5 +1,4 @@
 using Garneno.Model;
-using System;
 using System.Collections.Generic;
 using System.Data.Linq.SqlClient;
 using System.Data.SqlClient;

@@ -1,8 +1,6 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using Garneno.Model;
-using System.Data;
 using System.Data.SqlClient;
 using System.Data.Linq.SqlClient;
 

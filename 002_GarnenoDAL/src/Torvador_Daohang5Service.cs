@@ -1,10 +1,8 @@
-using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data.Linq.SqlClient;
 using System.Data.SqlClient;
 using System.Linq;
-using Garneno.Common;
 using Garneno.Model;
 
 namespace Garneno.DAL

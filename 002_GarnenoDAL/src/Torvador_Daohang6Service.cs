@@ -1,14 +1,8 @@
-using Garneno.Common;
 using Garneno.Model;
-using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.ComponentModel;
-using System.Data.Linq;
-using System.Data.Linq.Mapping;
 using System.Data.Linq.SqlClient;
 using System.Data.SqlClient;
-using System.Web;
  
  
 namespace Garneno.DAL

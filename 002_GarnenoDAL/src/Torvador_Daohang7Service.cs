@@ -1,7 +1,5 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Data.Linq;
 using System.Data.Linq.SqlClient;
 using System.ComponentModel;
 using Garneno.Model;

@@ -1,9 +1,7 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel;
 using Garneno.Model;
-using System.Data.SqlClient;
 using System.Data.Linq.SqlClient;
 
 namespace Garneno.DAL

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Garneno.Model;
-using System.Web;
 using System.ComponentModel;
 namespace Garneno.DAL
 {

@@ -1,11 +1,7 @@
-using System;
 using System.Collections.Generic;
-using System.Data;
 using Garneno.Model;
 using System.ComponentModel;
 
-using System.Data.Linq;
-using System.Linq.Expressions;
 using System.Linq;
 // ReSharper disable once CheckNamespace
 namespace Garneno.DAL

@@ -1,10 +1,8 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using Garneno.Model;
 using System.Data.SqlClient;
 using System.Data.Linq.SqlClient;
-using Garneno.DAL;
 using System.ComponentModel;
 
 namespace Garneno.DAL

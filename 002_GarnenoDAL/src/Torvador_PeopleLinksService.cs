@@ -1,13 +1,6 @@
-using System;
 using System.Data.SqlClient;
 using System.Collections.Generic;
-using System.Data;
 using System.Linq;
-using System.Web;
-using System.Web.UI;
-using System.Web.UI.WebControls;
-using System.Web.UI.HtmlControls;
-using Garneno.Model;
 
 namespace Garneno.DAL
 {

@@ -1,4 +1,3 @@
-using System;
 using System.Linq;
 using Garneno.Model;
 using System.Data.SqlClient;

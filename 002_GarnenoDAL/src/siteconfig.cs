@@ -1,7 +1,5 @@
 using System;
-using System.Web;
 using Garneno.Common;
-using Garneno.Model;
 
 namespace Garneno.DAL
 {
