@@ -32,8 +32,8 @@ namespace Garneno.DAL
         public List<TorvadorBotConAboutLinQ> GetListAll()
         {
             // Id breaks ties between equal sort values so the list order is stable between calls.
-            var Linqlinq = edc.TorvadorBotConAboutLinQ.OrderBy(u => u.Cms_Liu10).ThenBy(u => u.Id);
-            return Linqlinq.ToList();
+            var query = edc.TorvadorBotConAboutLinQ.OrderBy(u => u.Cms_Liu10).ThenBy(u => u.Id);
+            return query.ToList();
         }
         /// <summary>
         /// 按照ID进行查询
@@ -43,8 +43,8 @@ namespace Garneno.DAL
         {
             // Id is filtered to one value, so the list holds at most one entry when Id is unique;
             // the ordering only matters if it is not.
-            var Linqlinq = edc.TorvadorBotConAboutLinQ.Where(u => u.Id==id).OrderByDescending(u => u.Cms_Liu10).ThenByDescending(u=>u.Id);
-            return Linqlinq.ToList();
+            var query = edc.TorvadorBotConAboutLinQ.Where(u => u.Id==id).OrderByDescending(u => u.Cms_Liu10).ThenByDescending(u=>u.Id);
+            return query.ToList();
         }
         /// <summary>
         /// 得到上一条资料
@@ -56,11 +56,11 @@ namespace Garneno.DAL
             // "Previous" means the nearest larger sort value, since the list elsewhere is shown in
             // descending Cms_Liu10 order; e.g. with sort values 3, 5, 8 and id 5 this returns the
             // entry with 8. The parameter is a sort value, not a row Id.
-            var Linqlinq = edc.TorvadorBotConAboutLinQ.Where(u => (u.Cms_Liu10 > id)).OrderBy(u => u.Cms_Liu10);
+            var query = edc.TorvadorBotConAboutLinQ.Where(u => (u.Cms_Liu10 > id)).OrderBy(u => u.Cms_Liu10);
             // Count() and First() each run a separate query; the empty check keeps First() from
             // throwing when nothing matches, and null is returned instead.
-            if (Linqlinq.Count() == 0) return null;
-            return Linqlinq.First(); 
+            if (query.Count() == 0) return null;
+            return query.First(); 
         }
         /// <summary>
         /// 得到下一条
@@ -71,9 +71,9 @@ namespace Garneno.DAL
         {
             // "Next" is the nearest smaller sort value: with 3, 5, 8 and id 5 this returns the
             // entry with 3. Equal sort values are never returned, so duplicates of id are skipped.
-            var Linqlinq = edc.TorvadorBotConAboutLinQ.Where(u => (u.Cms_Liu10 < id)).OrderByDescending(u => u.Cms_Liu10);
-            if (Linqlinq.Count() == 0) return null;
-            return Linqlinq.First();
+            var query = edc.TorvadorBotConAboutLinQ.Where(u => (u.Cms_Liu10 < id)).OrderByDescending(u => u.Cms_Liu10);
+            if (query.Count() == 0) return null;
+            return query.First();
         }
 
         /// <summary>
@@ -86,9 +86,9 @@ namespace Garneno.DAL
         {
             // If several entries share this sort value, which one comes back is not fixed, because
             // no ordering is applied before First().
-            var Linqlinq = edc.TorvadorBotConAboutLinQ.Where(u => (u.Cms_Liu10 == id));
-            if (Linqlinq.Count() == 0) return null;
-            return Linqlinq.First();
+            var query = edc.TorvadorBotConAboutLinQ.Where(u => (u.Cms_Liu10 == id));
+            if (query.Count() == 0) return null;
+            return query.First();
         }
         /// <summary>
         /// 得到单条数据 排序|当链接端本类的时候使用  主页本类时的文章列表
@@ -97,9 +97,9 @@ namespace Garneno.DAL
         public TorvadorBotConAboutLinQ GetTableAllOrderBy()
         {
             // Returns the entry with the highest sort value, or null when the table is empty.
-            var Linqlinq = edc.TorvadorBotConAboutLinQ.OrderByDescending(u => u.Cms_Liu10);
-            if (Linqlinq.Count() == 0) return null;
-            return Linqlinq.First();
+            var query = edc.TorvadorBotConAboutLinQ.OrderByDescending(u => u.Cms_Liu10);
+            if (query.Count() == 0) return null;
+            return query.First();
         }
         /// <summary>
         /// 得到单条数据 排序|当链接端本类的时候使用  主页本类时的文章列表
@@ -109,9 +109,9 @@ namespace Garneno.DAL
         public TorvadorBotConAboutLinQ GetTableAllAsc()
         {
             // Returns the entry with the lowest sort value, or null when the table is empty.
-            var Linqlinq = edc.TorvadorBotConAboutLinQ.OrderBy(u => u.Cms_Liu10);
-            if (Linqlinq.Count() == 0) return null;
-            return Linqlinq.First();
+            var query = edc.TorvadorBotConAboutLinQ.OrderBy(u => u.Cms_Liu10);
+            if (query.Count() == 0) return null;
+            return query.First();
         }
         /// <summary>
         /// 按照排序值得到一条数据
@@ -119,9 +119,9 @@ namespace Garneno.DAL
         /// <returns></returns>
         public TorvadorBotConAboutLinQ GetTableId(int id)
         {
-            var Linqlinq = edc.TorvadorBotConAboutLinQ.Where(u => u.Cms_Liu10 == id);
-            if (Linqlinq.Count() == 0) return null;
-            return Linqlinq.First();
+            var query = edc.TorvadorBotConAboutLinQ.Where(u => u.Cms_Liu10 == id);
+            if (query.Count() == 0) return null;
+            return query.First();
         }
         /// <summary>
         /// 单条资料列表查询 即查询主资料|根节点
@@ -130,9 +130,9 @@ namespace Garneno.DAL
         /// <returns></returns>
         public TorvadorBotConAboutLinQ GetTableReadId(int id)
         {
-            var Linqlinq = edc.TorvadorBotConAboutLinQ.Where(u => u.Id == id);
-            if (Linqlinq.Count() == 0) return null;
-            return Linqlinq.First();
+            var query = edc.TorvadorBotConAboutLinQ.Where(u => u.Id == id);
+            if (query.Count() == 0) return null;
+            return query.First();
         }
         /// <summary>
         /// 添加实体
@@ -165,33 +165,33 @@ namespace Garneno.DAL
         {
             try
             {
-                var Questions = edc.TorvadorBotConAboutLinQ;
-                var QuSelect = Questions.Where(u => u.Id == id);
+                var table = edc.TorvadorBotConAboutLinQ;
+                var query = table.Where(u => u.Id == id);
                 // First() throws InvalidOperationException when no row has this id, and that is
                 // not caught by the SqlException handler below.
-                var QuestionUpdate = QuSelect.First();
+                var item = query.First();
                                  #region 更新修改数据集
 
                 // Every mapped field is copied, so null or default values in linqObj overwrite the
                 // stored ones; Id itself is not changed.
-                QuestionUpdate.Cms_Liu1 =linqObj.Cms_Liu1 ;
-                QuestionUpdate.Cms_Liu2 =linqObj.Cms_Liu2 ;
-                QuestionUpdate.Cms_Liu3 =linqObj.Cms_Liu3 ;
-                QuestionUpdate.Cms_Liu4 =linqObj.Cms_Liu4 ;
-                QuestionUpdate.Cms_Liu5 =linqObj.Cms_Liu5 ;
-                QuestionUpdate.Cms_Liu6 =linqObj.Cms_Liu6 ;
-                QuestionUpdate.Cms_Liu7 =linqObj.Cms_Liu7 ;
-                QuestionUpdate.Cms_Liu8 =linqObj.Cms_Liu8 ;
-                QuestionUpdate.Cms_Liu9 =linqObj.Cms_Liu9 ;
+                item.Cms_Liu1 =linqObj.Cms_Liu1 ;
+                item.Cms_Liu2 =linqObj.Cms_Liu2 ;
+                item.Cms_Liu3 =linqObj.Cms_Liu3 ;
+                item.Cms_Liu4 =linqObj.Cms_Liu4 ;
+                item.Cms_Liu5 =linqObj.Cms_Liu5 ;
+                item.Cms_Liu6 =linqObj.Cms_Liu6 ;
+                item.Cms_Liu7 =linqObj.Cms_Liu7 ;
+                item.Cms_Liu8 =linqObj.Cms_Liu8 ;
+                item.Cms_Liu9 =linqObj.Cms_Liu9 ;
                 // Changing the sort value here can make it equal another entry's, which affects
                 // the lookups by sort value above.
-                QuestionUpdate.Cms_Liu10 =linqObj.Cms_Liu10 ;
-                QuestionUpdate.Cms_Liu11 =linqObj.Cms_Liu11 ;
-                QuestionUpdate.Cms_Title =linqObj.Cms_Title ;
-                QuestionUpdate.Cms_Name =linqObj.Cms_Name ;
-                QuestionUpdate.Cms_Cot =linqObj.Cms_Cot ;
-                QuestionUpdate.Cms_Id =linqObj.Cms_Id ;
-                QuestionUpdate.Cms_Time = linqObj.Cms_Time;
+                item.Cms_Liu10 =linqObj.Cms_Liu10 ;
+                item.Cms_Liu11 =linqObj.Cms_Liu11 ;
+                item.Cms_Title =linqObj.Cms_Title ;
+                item.Cms_Name =linqObj.Cms_Name ;
+                item.Cms_Cot =linqObj.Cms_Cot ;
+                item.Cms_Id =linqObj.Cms_Id ;
+                item.Cms_Time = linqObj.Cms_Time;
                 #endregion
                 edc.SubmitChanges();
                 return true;
@@ -229,11 +229,11 @@ namespace Garneno.DAL
         {
             try
             {
-                var Questions = edc.TorvadorBotConAboutLinQ;
-                var QuSelect = Questions.Where(u => u.Id == id);
+                var table = edc.TorvadorBotConAboutLinQ;
+                var query = table.Where(u => u.Id == id);
                 // A missing id throws InvalidOperationException here rather than returning false.
-                var QuestionDel= QuSelect.First();
-                edc.TorvadorBotConAboutLinQ.DeleteOnSubmit(QuestionDel);
+                var item= query.First();
+                edc.TorvadorBotConAboutLinQ.DeleteOnSubmit(item);
                 edc.SubmitChanges();
                 return true;
             }
@@ -273,9 +273,9 @@ namespace Garneno.DAL
         public List<TorvadorBotConAboutLinQ> GetListAll1()
         {
             // Unordered: rows come back in whatever order the database returns them.
-            var Linqlinq = from u in edc.TorvadorBotConAboutLinQ
+            var query = from u in edc.TorvadorBotConAboutLinQ
                            select u;
-            return Linqlinq.ToList();
+            return query.ToList();
         }
         /// <summary>
         /// 得到列表集合的第一个数据 按照ID倒序排序
@@ -285,9 +285,9 @@ namespace Garneno.DAL
         {
             // Highest Id first, so this returns the entry with the largest Id, or null when the
             // table is empty.
-            var Linqlinq = edc.TorvadorBotConAboutLinQ.OrderByDescending(u => u.Id);
-            if (Linqlinq.Count() == 0) return null;
-            return Linqlinq.First();
+            var query = edc.TorvadorBotConAboutLinQ.OrderByDescending(u => u.Id);
+            if (query.Count() == 0) return null;
+            return query.First();
         }
         #endregion
     }

@@ -243,27 +243,27 @@ namespace Garneno.DAL
                 // First throws InvalidOperationException when no row has this Id; only
                 // SqlException is caught here, so a missing Id reaches the caller instead of
                 // returning false.
-                var table2 = q.First();
+                var item = q.First();
 
-                table2.Cms_Liu1 = linqObj.Cms_Liu1;
-                table2.Cms_Liu2 = linqObj.Cms_Liu2;
-                table2.Cms_Liu3 = linqObj.Cms_Liu3;
-                table2.Cms_Liu4 = linqObj.Cms_Liu4;
-                table2.Cms_Liu5 = linqObj.Cms_Liu5;
-                table2.Cms_Liu6 = linqObj.Cms_Liu6;
-                table2.Cms_Liu7 = linqObj.Cms_Liu7;
-                table2.Cms_Liu8 = linqObj.Cms_Liu8;
-                table2.Cms_Liu9 = linqObj.Cms_Liu9;
+                item.Cms_Liu1 = linqObj.Cms_Liu1;
+                item.Cms_Liu2 = linqObj.Cms_Liu2;
+                item.Cms_Liu3 = linqObj.Cms_Liu3;
+                item.Cms_Liu4 = linqObj.Cms_Liu4;
+                item.Cms_Liu5 = linqObj.Cms_Liu5;
+                item.Cms_Liu6 = linqObj.Cms_Liu6;
+                item.Cms_Liu7 = linqObj.Cms_Liu7;
+                item.Cms_Liu8 = linqObj.Cms_Liu8;
+                item.Cms_Liu9 = linqObj.Cms_Liu9;
                 // Every listed column, including the sort key Cms_Liu10, is overwritten from
                 // linqObj. Nulls on linqObj are written as well, not skipped.
-                table2.Cms_Liu10 = linqObj.Cms_Liu10;
-                table2.Cms_Liu11 = linqObj.Cms_Liu11;
+                item.Cms_Liu10 = linqObj.Cms_Liu10;
+                item.Cms_Liu11 = linqObj.Cms_Liu11;
 
-                table2.Cms_Title = linqObj.Cms_Title;
-                table2.Cms_Name = linqObj.Cms_Name;
-                table2.Cms_Cot = linqObj.Cms_Cot;
-                table2.Cms_Id = linqObj.Cms_Id;
-                table2.Cms_Time = linqObj.Cms_Time;
+                item.Cms_Title = linqObj.Cms_Title;
+                item.Cms_Name = linqObj.Cms_Name;
+                item.Cms_Cot = linqObj.Cms_Cot;
+                item.Cms_Id = linqObj.Cms_Id;
+                item.Cms_Time = linqObj.Cms_Time;
                 edc.SubmitChanges();
                 return true;
             }
@@ -305,8 +305,8 @@ namespace Garneno.DAL
                 var q = from u in table where u.Id == id select u;
                 // As in the update, an Id with no row makes First throw InvalidOperationException,
                 // which is not caught and so is not turned into false.
-                var table2 = q.First();
-                edc.TorvadorDaohang2LinQ.DeleteOnSubmit(table2);
+                var item = q.First();
+                edc.TorvadorDaohang2LinQ.DeleteOnSubmit(item);
                 edc.SubmitChanges();
                 return true;
             }

@@ -322,10 +322,10 @@ namespace Garneno.DAL
                                where u.Id == id
                                select u;
 
-                var vw_Guess = vw_Query.First();
+                var vw_One = vw_Query.First();
                 // The row is first loaded through this context so that DeleteOnSubmit acts on an
                 // entity the context tracks.
-                edc.TorvadorDaohang4LinQ.DeleteOnSubmit(vw_Guess);
+                edc.TorvadorDaohang4LinQ.DeleteOnSubmit(vw_One);
                 edc.SubmitChanges();
                 return true;
             }

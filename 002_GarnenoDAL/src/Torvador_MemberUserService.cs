@@ -301,42 +301,42 @@ namespace Garneno.DAL
                 // When no row has this Id, First() throws InvalidOperationException. Only
                 // SqlException is caught below, so that exception reaches the caller instead of
                 // becoming false.
-                var tables = select.First();
+                var item = select.First();
                 #region 栏目修改值
                 // Every mapped column is copied, including Cms_Liu9 and Cms_Liu10. The caller must
                 // therefore pass a fully populated object, or the empty fields overwrite stored
                 // values. Id itself is not changed.
-                tables.Cms_Liu1 = linqObj.Cms_Liu1;
-                tables.Cms_Liu2 = linqObj.Cms_Liu2;
-                tables.Cms_Liu3 = linqObj.Cms_Liu3;
-                tables.Cms_Liu4 = linqObj.Cms_Liu4;
-                tables.Cms_Liu5 = linqObj.Cms_Liu5;
-                tables.Cms_Liu6 = linqObj.Cms_Liu6;
-                tables.Cms_Liu7 = linqObj.Cms_Liu7;
-                tables.Cms_Liu8 = linqObj.Cms_Liu8;
-                tables.Cms_Liu9 = linqObj.Cms_Liu9;
-                tables.Cms_Liu10 = linqObj.Cms_Liu10;
-                tables.Cms_Liu11 = linqObj.Cms_Liu11;
-                tables.Cms_Title = linqObj.Cms_Title;
-                tables.Cms_Name = linqObj.Cms_Name;
-                tables.Cms_Cot = linqObj.Cms_Cot;
-                tables.Cms_Id = linqObj.Cms_Id;
-                tables.Cms_Time = linqObj.Cms_Time;
-                tables.Cms_Liu21 = linqObj.Cms_Liu21;
-                tables.Cms_Liu22 = linqObj.Cms_Liu22;
-                tables.Cms_Liu23 = linqObj.Cms_Liu23;
-                tables.Cms_Liu24 = linqObj.Cms_Liu24;
-                tables.Cms_Liu25 = linqObj.Cms_Liu25;
-                tables.Cms_Liu26 = linqObj.Cms_Liu26;
-                tables.Cms_Liu27 = linqObj.Cms_Liu27;
-                tables.Cms_Liu28 = linqObj.Cms_Liu28;
-                tables.Cms_Liu29 = linqObj.Cms_Liu29;
-                tables.Cms_Liu30 = linqObj.Cms_Liu30;
-                tables.Cms_Liu31 = linqObj.Cms_Liu31;
-                tables.Cms_Liu32 = linqObj.Cms_Liu32;
-                tables.Cms_Liu33 = linqObj.Cms_Liu33;
-                tables.Cms_Liu34 = linqObj.Cms_Liu34;
-                tables.Cms_Liu35 = linqObj.Cms_Liu35;
+                item.Cms_Liu1 = linqObj.Cms_Liu1;
+                item.Cms_Liu2 = linqObj.Cms_Liu2;
+                item.Cms_Liu3 = linqObj.Cms_Liu3;
+                item.Cms_Liu4 = linqObj.Cms_Liu4;
+                item.Cms_Liu5 = linqObj.Cms_Liu5;
+                item.Cms_Liu6 = linqObj.Cms_Liu6;
+                item.Cms_Liu7 = linqObj.Cms_Liu7;
+                item.Cms_Liu8 = linqObj.Cms_Liu8;
+                item.Cms_Liu9 = linqObj.Cms_Liu9;
+                item.Cms_Liu10 = linqObj.Cms_Liu10;
+                item.Cms_Liu11 = linqObj.Cms_Liu11;
+                item.Cms_Title = linqObj.Cms_Title;
+                item.Cms_Name = linqObj.Cms_Name;
+                item.Cms_Cot = linqObj.Cms_Cot;
+                item.Cms_Id = linqObj.Cms_Id;
+                item.Cms_Time = linqObj.Cms_Time;
+                item.Cms_Liu21 = linqObj.Cms_Liu21;
+                item.Cms_Liu22 = linqObj.Cms_Liu22;
+                item.Cms_Liu23 = linqObj.Cms_Liu23;
+                item.Cms_Liu24 = linqObj.Cms_Liu24;
+                item.Cms_Liu25 = linqObj.Cms_Liu25;
+                item.Cms_Liu26 = linqObj.Cms_Liu26;
+                item.Cms_Liu27 = linqObj.Cms_Liu27;
+                item.Cms_Liu28 = linqObj.Cms_Liu28;
+                item.Cms_Liu29 = linqObj.Cms_Liu29;
+                item.Cms_Liu30 = linqObj.Cms_Liu30;
+                item.Cms_Liu31 = linqObj.Cms_Liu31;
+                item.Cms_Liu32 = linqObj.Cms_Liu32;
+                item.Cms_Liu33 = linqObj.Cms_Liu33;
+                item.Cms_Liu34 = linqObj.Cms_Liu34;
+                item.Cms_Liu35 = linqObj.Cms_Liu35;
 
                 #endregion
                 // All changes tracked by the shared data context are written here, not just this
@@ -358,8 +358,8 @@ namespace Garneno.DAL
                 var select = from u in table
                              where u.Cms_Liu8 == id.ToString()
                              select u;
-                var tables = select.ToList();
-                foreach (var t in tables)
+                var items = select.ToList();
+                foreach (var t in items)
                 {
                     t.Cms_Liu31 = linqObj.Cms_Liu31;
                     t.Cms_Liu32 = linqObj.Cms_Liu32;
@@ -405,8 +405,8 @@ namespace Garneno.DAL
         {
             try
             {
-                var linq = mdc.TorvadorMemberUserLinQ;
-                var select = from u in linq
+                var table = mdc.TorvadorMemberUserLinQ;
+                var select = from u in table
                              where u.Id == id
                              select u;
                 // Throws InvalidOperationException when the Id is absent. This is not caught, so a

@@ -198,25 +198,25 @@ namespace Garneno.DAL
                 // First throws InvalidOperationException when no row has this Id, and the
                 // SqlException catch does not handle that, so a missing Id reaches the caller as
                 // an exception rather than false.
-                TorvadorNewsLinQ nwaLinq = lists.First();
-                nwaLinq.Cms_Liu1 = linqObj.Cms_Liu1;
-                nwaLinq.Cms_Liu2 = linqObj.Cms_Liu2;
-                nwaLinq.Cms_Liu3 = linqObj.Cms_Liu3;
-                nwaLinq.Cms_Liu4 = linqObj.Cms_Liu4;
-                nwaLinq.Cms_Liu5 = linqObj.Cms_Liu5;
-                nwaLinq.Cms_Liu6 = linqObj.Cms_Liu6;
-                nwaLinq.Cms_Liu7 = linqObj.Cms_Liu7;
-                nwaLinq.Cms_Liu8 = linqObj.Cms_Liu8;
-                nwaLinq.Cms_Liu9 = linqObj.Cms_Liu9;
+                TorvadorNewsLinQ newsLinq = lists.First();
+                newsLinq.Cms_Liu1 = linqObj.Cms_Liu1;
+                newsLinq.Cms_Liu2 = linqObj.Cms_Liu2;
+                newsLinq.Cms_Liu3 = linqObj.Cms_Liu3;
+                newsLinq.Cms_Liu4 = linqObj.Cms_Liu4;
+                newsLinq.Cms_Liu5 = linqObj.Cms_Liu5;
+                newsLinq.Cms_Liu6 = linqObj.Cms_Liu6;
+                newsLinq.Cms_Liu7 = linqObj.Cms_Liu7;
+                newsLinq.Cms_Liu8 = linqObj.Cms_Liu8;
+                newsLinq.Cms_Liu9 = linqObj.Cms_Liu9;
                 // Cms_Liu10 is overwritten too, so an update can move the article in every
                 // ordering and in the previous and next lookups.
-                nwaLinq.Cms_Liu10 = linqObj.Cms_Liu10;
-                nwaLinq.Cms_Liu11 = linqObj.Cms_Liu11;
-                nwaLinq.Cms_Title = linqObj.Cms_Title;
-                nwaLinq.Cms_Name = linqObj.Cms_Name;
-                nwaLinq.Cms_Cot = linqObj.Cms_Cot;
-                nwaLinq.Cms_Id = linqObj.Cms_Id;
-                nwaLinq.Cms_Time = linqObj.Cms_Time;
+                newsLinq.Cms_Liu10 = linqObj.Cms_Liu10;
+                newsLinq.Cms_Liu11 = linqObj.Cms_Liu11;
+                newsLinq.Cms_Title = linqObj.Cms_Title;
+                newsLinq.Cms_Name = linqObj.Cms_Name;
+                newsLinq.Cms_Cot = linqObj.Cms_Cot;
+                newsLinq.Cms_Id = linqObj.Cms_Id;
+                newsLinq.Cms_Time = linqObj.Cms_Time;
 
                 // All the copied fields are sent in one SubmitChanges; a SqlException leaves them
                 // changed on the tracked entity in edc, so a later submit on the same context
@@ -264,8 +264,8 @@ namespace Garneno.DAL
                             select u;
 
                 // As in UpdateById, a missing Id throws from First instead of returning false.
-                TorvadorNewsLinQ nwaLinq = lists.First();
-                edc.TorvadorNewsLinQ.DeleteOnSubmit(nwaLinq);
+                TorvadorNewsLinQ newsLinq = lists.First();
+                edc.TorvadorNewsLinQ.DeleteOnSubmit(newsLinq);
                 edc.SubmitChanges();
 
                 return true;
