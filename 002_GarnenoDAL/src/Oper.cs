@@ -1,8 +1,6 @@
 using System;
-using System.Web;
 using System.IO;
 using System.Text;
-using System.Xml.XPath;
 
 namespace Garneno.DAL
 {
@@ -21,8 +19,7 @@ namespace Garneno.DAL
             StreamReader sr = new StreamReader(filePath, encoding);
             try
             {
-                string MyString = sr.ReadToEnd();
-                return MyString;
+                return sr.ReadToEnd();
             }
             catch (Exception error)
             {

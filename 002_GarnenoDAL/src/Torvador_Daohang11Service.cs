@@ -1,9 +1,7 @@
-using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data.Linq.SqlClient;
 using System.Linq;
-using Garneno.Common;
 using Garneno.Model;
 
 namespace Garneno.DAL
@@ -134,8 +132,7 @@ namespace Garneno.DAL
             {
                 // Uses the Id inside linqObj to pick the row; other fields come from the same
                 // object.
-                bool returnV = UpdateById(linqObj.Id, linqObj);
-                return returnV;
+                return UpdateById(linqObj.Id, linqObj);
             }
             catch (System.Data.SqlClient.SqlException ex)
             {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Data.Linq.SqlClient;
 using System.Data.SqlClient;
 using System.Linq;
-using System.Web;
 using Garneno.Model;
 
 namespace Garneno.DAL
@@ -231,8 +230,7 @@ namespace Garneno.DAL
             {
                 // The update key comes from linqObj.Id itself, so an object with Id 0 looks for
                 // row 0.
-                bool l = UpdateById(linqObj.Id, linqObj);
-                return l;
+                return UpdateById(linqObj.Id, linqObj);
             }
             catch (SqlException e)
             {

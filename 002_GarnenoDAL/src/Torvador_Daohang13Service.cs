@@ -1,10 +1,6 @@
-using System;
-using System.Data;
 using Garneno.Model;
-using Garneno.Common;
 using System.Collections.Generic;
 using System.Linq;
-using System.Web;
 using System.Data.SqlClient;
 using System.Data.Linq.SqlClient;
 using System.ComponentModel;
@@ -273,8 +269,7 @@ namespace Garneno.DAL
             try
             {
                 // Uses the Id carried by the object itself to locate the row to change.
-                bool i = UpdateById(linqObj.Id, linqObj);//实体类里面ID ID
-                return i;
+                return UpdateById(linqObj.Id, linqObj);//实体类里面ID ID
             }
             catch (SqlException)
             {

@@ -1,11 +1,8 @@
-using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using System.Web;
 using Garneno.Model;
 using System.Data.SqlClient;
-using Garneno.Common;
 using System.Data.Linq.SqlClient;
 namespace Garneno.DAL
 {
@@ -217,8 +214,7 @@ namespace Garneno.DAL
             {
                  // UpdateById catches SqlException itself, so this catch only sees what escapes
                  // it; a missing Id still surfaces as InvalidOperationException.
-                 bool NFresult = UpdateById(linqObj.Id, linqObj);
-                return NFresult;
+                 return UpdateById(linqObj.Id, linqObj);
             }
             catch (SqlException e)
             {

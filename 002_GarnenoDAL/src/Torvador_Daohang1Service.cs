@@ -1,7 +1,5 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Web;
 using System.Data.Linq.SqlClient;
 using Garneno.Model;
 namespace Garneno.DAL
@@ -198,8 +196,7 @@ namespace Garneno.DAL
                 // The call returns false rather than throwing only for SQL errors; when no row has
                 // linqObj.Id, First() inside UpdateById throws InvalidOperationException, which
                 // neither catch handles.
-                var LinqObj = UpdateById(linqObj.Id, linqObj);
-                return LinqObj;
+                return UpdateById(linqObj.Id, linqObj);
             }
             catch (System.Data.SqlClient.SqlException)
             {

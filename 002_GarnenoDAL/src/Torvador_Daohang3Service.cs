@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.Data.Linq;
@@ -202,8 +201,7 @@ namespace Garneno.DAL
         {
             try
             {
-                Boolean f = UpdateById(linqObj.Id, linqObj);
-                return f;
+                return UpdateById(linqObj.Id, linqObj);
             }
             catch (SqlException)
             {

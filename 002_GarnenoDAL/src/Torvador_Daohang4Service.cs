@@ -1,8 +1,6 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using Garneno.Model;
-using System.Data;
 using System.Data.SqlClient;
 using System.Data.Linq.SqlClient;
 
@@ -302,7 +300,7 @@ namespace Garneno.DAL
             {
                 // Updates the row whose Id matches linqObj.Id, using the same field-by-field copy
                 // as UpdateById.
-                return UpdateById(linqObj.Id, linqObj); ;
+                return UpdateById(linqObj.Id, linqObj);
             }
             catch (SqlException ex)
             {
@@ -324,10 +322,10 @@ namespace Garneno.DAL
                                where u.Id == id
                                select u;
 
-                var vw_Guess = vw_Query.First();
+                var vw_One = vw_Query.First();
                 // The row is first loaded through this context so that DeleteOnSubmit acts on an
                 // entity the context tracks.
-                edc.TorvadorDaohang4LinQ.DeleteOnSubmit(vw_Guess);
+                edc.TorvadorDaohang4LinQ.DeleteOnSubmit(vw_One);
                 edc.SubmitChanges();
                 return true;
             }

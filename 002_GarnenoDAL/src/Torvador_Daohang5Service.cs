@@ -1,10 +1,8 @@
-using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data.Linq.SqlClient;
 using System.Data.SqlClient;
 using System.Linq;
-using Garneno.Common;
 using Garneno.Model;
 
 namespace Garneno.DAL
@@ -276,8 +274,7 @@ namespace Garneno.DAL
             {
                 // The row to change is found by linqObj.Id, so that field must hold an existing
                 // Id.
-                bool dt = this.UpdateById(linqObj.Id, linqObj);
-                return dt;
+                return this.UpdateById(linqObj.Id, linqObj);
             }
             catch (SqlException)
             {

@@ -1,7 +1,5 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Data.Linq;
 using System.Data.Linq.SqlClient;
 using System.ComponentModel;
 using Garneno.Model;
@@ -193,8 +191,7 @@ namespace Garneno.DAL
             {
                 // The key comes from the object itself, so the object must carry the key of an
                 // existing row.
-                bool objpanduan = UpdateById(linqObj.Id, linqObj);
-                return objpanduan;
+                return UpdateById(linqObj.Id, linqObj);
             }
             catch (System.Data.SqlClient.SqlException)
             {

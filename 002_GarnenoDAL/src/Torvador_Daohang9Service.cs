@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Garneno.Model;
-using System.Web;
 using System.ComponentModel;
 namespace Garneno.DAL
 {
@@ -30,7 +29,7 @@ namespace Garneno.DAL
             var query = from u in edc.TorvadorDaohang9LinQ
                         orderby u.Cms_Liu10 descending, u.Id descending
                         select u;
-            return query.ToList(); ;
+            return query.ToList();
         }
 
 		/// <summary>
@@ -234,8 +233,7 @@ namespace Garneno.DAL
             {
                 // The Id is taken from the passed object, and the tracked row is updated rather
                 // than the passed instance.
-                var temp = UpdateById(linqObj.Id, linqObj);
-                return temp;
+                return UpdateById(linqObj.Id, linqObj);
             }
             catch (System.Data.SqlClient.SqlException ex)
             {

@@ -1,13 +1,6 @@
-using System;
 using System.Data.SqlClient;
 using System.Collections.Generic;
-using System.Data;
 using System.Linq;
-using System.Web;
-using System.Web.UI;
-using System.Web.UI.WebControls;
-using System.Web.UI.HtmlControls;
-using Garneno.Model;
 
 namespace Garneno.DAL
 {
@@ -213,11 +206,10 @@ namespace Garneno.DAL
             {
                 // The target row is the one whose Id equals linqObj.Id, so linqObj must carry the
                 // Id of an existing row.
-                bool lin = UpdateById(
+                return UpdateById(
                     linqObj.Id,
                     linqObj
                     );
-                return lin;
             }
             catch (SqlException ex)
             {

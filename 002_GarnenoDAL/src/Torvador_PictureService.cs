@@ -1,4 +1,3 @@
-using System;
 using System.Linq;
 using Garneno.Model;
 using System.Data.SqlClient;
@@ -247,8 +246,7 @@ namespace Garneno.DAL
             {
                 // The target row is found by linqObj.Id, so the object must carry the Id of an
                 // existing record.
-                bool flg = UpdateById(linqObj.Id, linqObj);
-                return flg;
+                return UpdateById(linqObj.Id, linqObj);
             }
             catch (SqlException ex)
             {
