@@ -72,7 +72,7 @@ namespace ElteTo
             Literal9.Text = linqServerBotcon.GetTableReadId(5).Cms_Cot;
             Literal11.Text = linqServerBotcon.GetTableReadId(7).Cms_Cot;
             // Asks the news service for a fixed count of 7 items for the home page list.
-            Repeater3.DataSource = linqServerDaohang4.GetListAllIndexnum(int.Parse("7"));
+            Repeater3.DataSource = linqServerDaohang4.GetListAllIndexnum(7);
             Repeater3.DataBind();
             // The Daohang2 list marked for the home page fills the second repeater.
             Repeater4.DataSource = linqServerDaohang2.GetListAllShouyetuijian();

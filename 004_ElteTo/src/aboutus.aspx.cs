@@ -24,11 +24,11 @@ namespace ElteTo
             }
             // Runs on postbacks too, because the title is not kept in view state; the site name
             // always comes from navigation record 1.
-            this.Page.Title = linqServerNavigation.GetTableReadId(int.Parse("6")).Cms_Title + "_" + linqServerNavigation.GetTableReadId(1).Cms_Liu1;
+            this.Page.Title = linqServerNavigation.GetTableReadId(6).Cms_Title + "_" + linqServerNavigation.GetTableReadId(1).Cms_Liu1;
         }
         public void PageBind()
         {
-            Literal1.Text = linqServerNavigation.GetTableReadId(int.Parse("6")).Cms_Title;
+            Literal1.Text = linqServerNavigation.GetTableReadId(6).Cms_Title;
             Literal2.Text = linqServerBotCon.GetTableReadId(2).Cms_Cot;
         }
     }

@@ -24,11 +24,11 @@ namespace ElteTo
             }
             // Runs on every request, postbacks included, since the page title is not kept across
             // postbacks.
-            this.Page.Title = linqServerNavigation.GetTableReadId(int.Parse("7")).Cms_Title + "_" + linqServerNavigation.GetTableReadId(1).Cms_Liu1;
+            this.Page.Title = linqServerNavigation.GetTableReadId(7).Cms_Title + "_" + linqServerNavigation.GetTableReadId(1).Cms_Liu1;
         }
         public void PageBind()
         {
-            Literal1.Text = linqServerNavigation.GetTableReadId(int.Parse("7")).Cms_Title;
+            Literal1.Text = linqServerNavigation.GetTableReadId(7).Cms_Title;
             Literal2.Text = linqServerBotCon.GetTableReadId(3).Cms_Cot;
         }
     }

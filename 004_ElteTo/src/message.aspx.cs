@@ -30,11 +30,11 @@ namespace ElteTo
                 PageBind();
             }
             // Set on every request so the title survives the postback caused by the submit button.
-            this.Page.Title = linqServerNavigation.GetTableReadId(int.Parse("5")).Cms_Title + "_" + linqServerNavigation.GetTableReadId(1).Cms_Liu1;
+            this.Page.Title = linqServerNavigation.GetTableReadId(5).Cms_Title + "_" + linqServerNavigation.GetTableReadId(1).Cms_Liu1;
         }
         public void PageBind()
         {
-            Literal1.Text = linqServerNavigation.GetTableReadId(int.Parse("5")).Cms_Title;
+            Literal1.Text = linqServerNavigation.GetTableReadId(5).Cms_Title;
             PagedDataSource pds0 = new PagedDataSource();
             pds0.DataSource = linqServerNews.GetListAll();
             // RecordCount must be set before PageCount and CurrentPageIndex are read below,

@@ -33,12 +33,12 @@ namespace ElteTo
             {
                 // The lookup runs on every request, so an id with no matching record fails here as
                 // well.
-                this.Page.Title = linqServer.GetTableId(cid).Cms_Title + "_" + linqServerNavigation.GetTableReadId(int.Parse("4")).Cms_Title + "_" + linqServerNavigation.GetTableReadId(1).Cms_Liu1;
+                this.Page.Title = linqServer.GetTableId(cid).Cms_Title + "_" + linqServerNavigation.GetTableReadId(4).Cms_Title + "_" + linqServerNavigation.GetTableReadId(1).Cms_Liu1;
             }
         }
         public void PageBind()
         {
-            Literal1.Text = linqServerNavigation.GetTableReadId(int.Parse("4")).Cms_Title;
+            Literal1.Text = linqServerNavigation.GetTableReadId(4).Cms_Title;
             int cid = Convert.ToInt32(Request.QueryString["id"]);
             if (cid == 0)
             {

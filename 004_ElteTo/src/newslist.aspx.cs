@@ -23,12 +23,12 @@ namespace ElteTo
             {
                 PageBind();
             }
-            this.Page.Title = linqServerNavigation.GetTableReadId(int.Parse("4")).Cms_Title + "_" + linqServerNavigation.GetTableReadId(1).Cms_Liu1;
+            this.Page.Title = linqServerNavigation.GetTableReadId(4).Cms_Title + "_" + linqServerNavigation.GetTableReadId(1).Cms_Liu1;
         }
         public void PageBind()
         {
 
-            Literal1.Text = linqServerNavigation.GetTableReadId(int.Parse("4")).Cms_Title;
+            Literal1.Text = linqServerNavigation.GetTableReadId(4).Cms_Title;
             PagedDataSource pds0 = new PagedDataSource();
 
             pds0.DataSource = linqServer.GetListAll();

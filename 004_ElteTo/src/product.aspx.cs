@@ -32,24 +32,24 @@ namespace ElteTo
             if (cid != 0 && string.IsNullOrEmpty(name))
             {
                 // The category title is read from the Daohang14 record that matches id.
-                this.Page.Title = linqServerDaohang14.GetTableReadId(cid).Cms_Title + "_" + linqServerNavigation.GetTableReadId(int.Parse("2")).Cms_Title + "_" + linqServerNavigation.GetTableReadId(1).Cms_Liu1;
+                this.Page.Title = linqServerDaohang14.GetTableReadId(cid).Cms_Title + "_" + linqServerNavigation.GetTableReadId(2).Cms_Title + "_" + linqServerNavigation.GetTableReadId(1).Cms_Liu1;
             }
             else if (cid == 0 && !string.IsNullOrEmpty(name))
             {
                 // The search text comes from the query string and is HTML-encoded before it goes
                 // into the title.
-                this.Page.Title = HttpUtility.HtmlEncode(name) + "_" + linqServerNavigation.GetTableReadId(int.Parse("2")).Cms_Title + "_" + linqServerNavigation.GetTableReadId(1).Cms_Liu1;
+                this.Page.Title = HttpUtility.HtmlEncode(name) + "_" + linqServerNavigation.GetTableReadId(2).Cms_Title + "_" + linqServerNavigation.GetTableReadId(1).Cms_Liu1;
             }
             else
             {
-                this.Page.Title = linqServerNavigation.GetTableReadId(int.Parse("2")).Cms_Title + "_" + linqServerNavigation.GetTableReadId(1).Cms_Liu1;
+                this.Page.Title = linqServerNavigation.GetTableReadId(2).Cms_Title + "_" + linqServerNavigation.GetTableReadId(1).Cms_Liu1;
             }
         }
         public void PageBind()
         {
             string name = Request.QueryString["name"];
             int cid = Convert.ToInt32(Request.QueryString["id"]);
-            Literal1.Text = linqServerNavigation.GetTableReadId(int.Parse("2")).Cms_Title;
+            Literal1.Text = linqServerNavigation.GetTableReadId(2).Cms_Title;
             PagedDataSource pds0 = new PagedDataSource();
             // The same three-way choice as in Page_Load, so the title and the list always agree.
             if (cid != 0 && string.IsNullOrEmpty(name))//id!=0

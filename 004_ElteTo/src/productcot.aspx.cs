@@ -31,12 +31,12 @@ namespace ElteTo
             int cid = Convert.ToInt32(Request.QueryString["id"]);
             if (cid != 0)
             {
-                this.Page.Title = linqServer.GetTableId(cid).Cms_Title + "_" + linqServerNavigation.GetTableReadId(int.Parse("2")).Cms_Title + "_" + linqServerNavigation.GetTableReadId(1).Cms_Liu1;
+                this.Page.Title = linqServer.GetTableId(cid).Cms_Title + "_" + linqServerNavigation.GetTableReadId(2).Cms_Title + "_" + linqServerNavigation.GetTableReadId(1).Cms_Liu1;
             }
         }
         public void PageBind()
         {
-            Literal1.Text = linqServerNavigation.GetTableReadId(int.Parse("2")).Cms_Title;
+            Literal1.Text = linqServerNavigation.GetTableReadId(2).Cms_Title;
             int cid = Convert.ToInt32(Request.QueryString["id"]);
             if (cid == 0)
             {

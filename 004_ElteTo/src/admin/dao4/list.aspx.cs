@@ -178,16 +178,16 @@ namespace ElteTo.admin.dao4
         //页面跳转
         public void PromptboxUrl(string url)
         {
-            ScriptManager.RegisterStartupScript((System.Web.UI.Page)this, this.GetType(), "提示", "location.href='" + url + "'", true);
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "提示", "location.href='" + url + "'", true);
         }
         #region 弹出框提示
         public void Promptbox(string txt)
         {
-            ScriptManager.RegisterStartupScript((System.Web.UI.Page)this, this.GetType(), "提示", "alert('" + txt + "');", true);
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "提示", "alert('" + txt + "');", true);
         }
         public void Promptbox(string txt, string url)
         {
-            ScriptManager.RegisterStartupScript((System.Web.UI.Page)this, this.GetType(), "提示", "alert('" + txt + "');location.href='" + url + "'", true);
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "提示", "alert('" + txt + "');location.href='" + url + "'", true);
         }
         #endregion
 

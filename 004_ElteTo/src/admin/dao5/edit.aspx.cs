@@ -55,17 +55,17 @@ namespace ElteTo.admin.dao5
         }
         public void PromptboxUrl(string url)
         {
-            ScriptManager.RegisterStartupScript((System.Web.UI.Page)this, this.GetType(), "提示", "location.href='" + url + "'", true);
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "提示", "location.href='" + url + "'", true);
         }
 
         #region 弹出框提示
         public void Promptbox(string txt)
         {
-            ScriptManager.RegisterStartupScript((System.Web.UI.Page)this, this.GetType(), "提示", "alert('" + txt + "');", true);
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "提示", "alert('" + txt + "');", true);
         }
         public void Promptbox(string txt, string url)
         {
-            ScriptManager.RegisterStartupScript((System.Web.UI.Page)this, this.GetType(), "提示", "alert('" + txt + "');location.href='" + url + "'", true);
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "提示", "alert('" + txt + "');location.href='" + url + "'", true);
         }
         #endregion
 
@@ -90,7 +90,7 @@ namespace ElteTo.admin.dao5
                 else
                 {
                     int id = Convert.ToInt32(Hid.Value);
-                    TorvadorDaohang5LinQ torvador = linqServer.GetTableReadId(id); ;
+                    TorvadorDaohang5LinQ torvador = linqServer.GetTableReadId(id);
                     torvador.Cms_Liu3 = txtContent.Text;
                     linqServer.UpdateByLinq(torvador);
 

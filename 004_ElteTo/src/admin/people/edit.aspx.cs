@@ -53,7 +53,7 @@ namespace ElteTo.admin.people
                 TorvadorPeopleLinksLinQ item = new TorvadorPeopleLinksLinQ {
                     Cms_Title = this.txtTitle.Text,
                     Cms_Name = this.txtUrl.Text,
-                    Cms_Time = new DateTime?(DateTime.Now)
+                    Cms_Time = DateTime.Now
                 };
                 TorvadorPeopleLinksLinQ tableAllOrderBy = this.linqServerNews.GetTableAllOrderBy();
                 if (tableAllOrderBy == null)
@@ -63,7 +63,7 @@ namespace ElteTo.admin.people
                 else
                 {
                     int lastSort = Convert.ToInt32(tableAllOrderBy.Cms_Liu10);
-                    item.Cms_Liu10 = new int?(lastSort + 1);
+                    item.Cms_Liu10 = lastSort + 1;
                 }
                 this.linqServerNews.InsertItem(item);
                 this.PageBind();

@@ -93,8 +93,8 @@ namespace ElteTo.admin.people
                 int firstSort = Convert.ToInt32(tableReadId.Cms_Liu10);
                 TorvadorPeopleLinksLinQ otherItem = this.linqServerFenlei.GetTableReadId(secondId);
                 int secondSort = Convert.ToInt32(otherItem.Cms_Liu10);
-                tableReadId.Cms_Liu10 = new int?(secondSort);
-                otherItem.Cms_Liu10 = new int?(firstSort);
+                tableReadId.Cms_Liu10 = secondSort;
+                otherItem.Cms_Liu10 = firstSort;
                 this.linqServerFenlei.UpdateByLinq(tableReadId);
                 this.linqServerFenlei.UpdateByLinq(otherItem);
             }
@@ -137,9 +137,9 @@ namespace ElteTo.admin.people
             {
                 int previousSort = Convert.ToInt32(this.linqServerFenlei.GetReadShangYi(sortValue).Cms_Liu10);
                 TorvadorPeopleLinksLinQ readPaiXu = this.linqServerFenlei.GetReadPaiXu(sortValue);
-                readPaiXu.Cms_Liu10 = new int?(previousSort);
+                readPaiXu.Cms_Liu10 = previousSort;
                 TorvadorPeopleLinksLinQ item = this.linqServerFenlei.GetReadPaiXu(previousSort);
-                item.Cms_Liu10 = new int?(Convert.ToInt32(e.CommandArgument));
+                item.Cms_Liu10 = Convert.ToInt32(e.CommandArgument);
                 this.linqServerFenlei.UpdateByLinq(readPaiXu);
                 this.linqServerFenlei.UpdateByLinq(item);
                 this.PageBind();
@@ -148,9 +148,9 @@ namespace ElteTo.admin.people
             {
                 int nextSort = Convert.ToInt32(this.linqServerFenlei.GetReadXiaYi(sortValue).Cms_Liu10);
                 TorvadorPeopleLinksLinQ currentItem = this.linqServerFenlei.GetReadPaiXu(sortValue);
-                currentItem.Cms_Liu10 = new int?(nextSort);
+                currentItem.Cms_Liu10 = nextSort;
                 TorvadorPeopleLinksLinQ nextItem = this.linqServerFenlei.GetReadPaiXu(nextSort);
-                nextItem.Cms_Liu10 = new int?(sortValue);
+                nextItem.Cms_Liu10 = sortValue;
                 this.linqServerFenlei.UpdateByLinq(currentItem);
                 this.linqServerFenlei.UpdateByLinq(nextItem);
                 this.PageBind();
@@ -159,7 +159,7 @@ namespace ElteTo.admin.people
             {
                 int maxSort = Convert.ToInt32(this.linqServerFenlei.GetTableAllOrderBy().Cms_Liu10);
                 TorvadorPeopleLinksLinQ topItem = this.linqServerFenlei.GetTableId(Convert.ToInt32(e.CommandArgument));
-                topItem.Cms_Liu10 = new int?(maxSort + 1);
+                topItem.Cms_Liu10 = maxSort + 1;
                 this.linqServerFenlei.UpdateByLinq(topItem);
                 this.PageBind();
             }

@@ -51,7 +51,7 @@ namespace ElteTo.admin.picture
                 TorvadorPictureLinQ item = new TorvadorPictureLinQ {
                     Cms_Title = this.txtTitle.Text,
                     Cms_Liu1 = this.txtUrl.Text,
-                    Cms_Time = new DateTime?(DateTime.Now)
+                    Cms_Time = DateTime.Now
                 };
                 TorvadorPictureLinQ tableAllOrderBy = this.linqServerNews.GetTableAllOrderBy();
                 if (tableAllOrderBy == null)
@@ -61,7 +61,7 @@ namespace ElteTo.admin.picture
                 else
                 {
                     int lastSort = Convert.ToInt32(tableAllOrderBy.Cms_Liu10);
-                    item.Cms_Liu10 = new int?(lastSort + 1);
+                    item.Cms_Liu10 = lastSort + 1;
                 }
                 if (!string.IsNullOrEmpty(this.txtImgUrl.Text))
                 {

@@ -38,7 +38,7 @@ namespace ElteTo.admin.seo
                     Cms_Liu1 = this.txtTitle.Text,
                     Cms_Liu2 = this.txtKey.Text,
                     Cms_Liu3 = this.txtDes.Text,
-                    Cms_Time = new DateTime?(DateTime.Now)
+                    Cms_Time = DateTime.Now
                 };
                 this.linqServerNews.InsertItem(item);
                 this.PageBind();

@@ -46,7 +46,7 @@ namespace ElteTo.admin.zonghe
                 {
                     sortId = 100;
                 }
-                item.Cms_Liu10 = new int?(sortId);
+                item.Cms_Liu10 = sortId;
                 this.linqServerFenlei.UpdateByLinq(item);
                 this.Promptbox("排序交换成功。");
             }
