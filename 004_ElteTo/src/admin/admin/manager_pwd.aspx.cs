@@ -1,12 +1,9 @@
 using System;
-using System.Web;
-using System.Web.Security;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Garneno.DAL;
 using Garneno.Model;
-using System.Security.Cryptography;
 
 namespace ElteTo.admin.admin
 {

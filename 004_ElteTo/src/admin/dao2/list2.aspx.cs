@@ -1,9 +1,7 @@
 using System;
-using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Wuqi.Webdiyer;
-using Garneno.Common;
 using Garneno.DAL;
 using Garneno.Model;
 

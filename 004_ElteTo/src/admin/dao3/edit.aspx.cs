@@ -1,13 +1,9 @@
 using System;
-using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Garneno.Model;
 using Garneno.DAL;
-using Garneno.Common;
-using Wuqi.Webdiyer;
-using System.Drawing;
 
 namespace ElteTo.admin.dao3
 {

@@ -1,11 +1,8 @@
 using System;
-using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Wuqi.Webdiyer;
-using Garneno.Common;
 using Garneno.DAL;
-using Garneno.Model;
 
 namespace ElteTo.admin.dao3
 {

@@ -3,7 +3,6 @@ namespace ElteTo.admin.picture
     using Garneno.DAL;
     using Garneno.Model;
     using System;
-    using System.Web;
     using System.Web.UI;
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
