@@ -22,7 +22,7 @@ namespace ElteTo
         protected Wuqi.Webdiyer.AspNetPager Aspage_All;
 
         Garneno.DAL.Torvador_NavigationService linqServerNavigation = new Garneno.DAL.Torvador_NavigationService();
-        Garneno.DAL.Torvador_Daohang5Service linqServerNews = new Garneno.DAL.Torvador_Daohang5Service();
+        Garneno.DAL.Torvador_Daohang5Service linqServerDaohang5 = new Garneno.DAL.Torvador_Daohang5Service();
         protected void Page_Load(object sender, EventArgs e)
         {
             if (!IsPostBack)
@@ -36,7 +36,7 @@ namespace ElteTo
         {
             Literal1.Text = linqServerNavigation.GetTableReadId(5).Cms_Title;
             PagedDataSource pds0 = new PagedDataSource();
-            pds0.DataSource = linqServerNews.GetListAll();
+            pds0.DataSource = linqServerDaohang5.GetListAll();
             // RecordCount must be set before PageCount and CurrentPageIndex are read below,
             // because the pager derives both from it. For example, 23 records with a page size of
             // 10 give 3 pages.

@@ -22,7 +22,7 @@ namespace ElteTo.admin.pageindex
         protected Repeater rptList;
         protected HiddenField Hid;
 
-        Torvador_NavigationService linqServerNews = new Torvador_NavigationService();
+        Torvador_NavigationService linqServerNavigation = new Torvador_NavigationService();
         protected void Page_Load(object sender, EventArgs e)
         {
             // Any request without an admin session is sent to the login page; Redirect ends the
@@ -64,14 +64,14 @@ namespace ElteTo.admin.pageindex
             int id = Convert.ToInt32(Request.QueryString["id"]);
             if (id != 0)
             {
-                TorvadorNavigationLinQ torvador = linqServerNews.GetTableReadId(id);
+                TorvadorNavigationLinQ torvador = linqServerNavigation.GetTableReadId(id);
                 txtTitle.Text = torvador.Cms_Title;
                 // Hid carries the edited id across postbacks; an empty Hid is what the submit
                 // handler treats as a new entry.
                 Hid.Value = id.ToString();
             }
 
-            rptList.DataSource = linqServerNews.GetListAll();
+            rptList.DataSource = linqServerNavigation.GetListAll();
             rptList.DataBind();
         }
         //页面跳转
@@ -101,9 +101,9 @@ namespace ElteTo.admin.pageindex
             {
                 if (!string.IsNullOrEmpty(txtTitle.Text))
                 {
-                    TorvadorNavigationLinQ torvador = linqServerNews.GetTableReadId(Convert.ToInt32(Hid.Value));
+                    TorvadorNavigationLinQ torvador = linqServerNavigation.GetTableReadId(Convert.ToInt32(Hid.Value));
                     torvador.Cms_Title = txtTitle.Text;
-                    linqServerNews.UpdateByLinq(torvador);
+                    linqServerNavigation.UpdateByLinq(torvador);
 
                     PageBind();
                     PromptboxUrl("list.aspx");
@@ -121,7 +121,7 @@ namespace ElteTo.admin.pageindex
 
                 // The new sort value is one more than the row this returns, or 1 when the table is
                 // empty; e.g. a top value of 7 gives 8.
-                TorvadorNavigationLinQ c3 = linqServerNews.GetTableAllOrderBy();
+                TorvadorNavigationLinQ c3 = linqServerNavigation.GetTableAllOrderBy();
                 if (c3 == null)
                 {
                     torvador.Cms_Liu10 = 1;
@@ -132,7 +132,7 @@ namespace ElteTo.admin.pageindex
                     torvador.Cms_Liu10 = no + 1;
                 }
 
-                linqServerNews.InsertItem(torvador);
+                linqServerNavigation.InsertItem(torvador);
                 PageBind();
                 PromptboxUrl("list.aspx");
             }

@@ -9,7 +9,7 @@ namespace ElteTo.admin.people
 
     public class edit : Page
     {
-        private Torvador_PeopleLinksService linqServerNews = new Torvador_PeopleLinksService();
+        private Torvador_PeopleLinksService linqServerPeople = new Torvador_PeopleLinksService();
         protected HtmlForm form1;
         protected HtmlHead Head1;
         protected Button btnSubmit;
@@ -31,10 +31,10 @@ namespace ElteTo.admin.people
                 }
                 else
                 {
-                    TorvadorPeopleLinksLinQ tableReadId = this.linqServerNews.GetTableReadId(Convert.ToInt32(this.Hid.Value));
+                    TorvadorPeopleLinksLinQ tableReadId = this.linqServerPeople.GetTableReadId(Convert.ToInt32(this.Hid.Value));
                     tableReadId.Cms_Title = this.txtTitle.Text;
                     tableReadId.Cms_Name = this.txtUrl.Text;
-                    this.linqServerNews.UpdateByLinq(tableReadId);
+                    this.linqServerPeople.UpdateByLinq(tableReadId);
                     this.PageBind();
                     this.PromptboxUrl("list.aspx");
                 }
@@ -54,7 +54,7 @@ namespace ElteTo.admin.people
                     Cms_Name = this.txtUrl.Text,
                     Cms_Time = DateTime.Now
                 };
-                TorvadorPeopleLinksLinQ tableAllOrderBy = this.linqServerNews.GetTableAllOrderBy();
+                TorvadorPeopleLinksLinQ tableAllOrderBy = this.linqServerPeople.GetTableAllOrderBy();
                 if (tableAllOrderBy == null)
                 {
                     item.Cms_Liu10 = 1;
@@ -64,7 +64,7 @@ namespace ElteTo.admin.people
                     int lastSort = Convert.ToInt32(tableAllOrderBy.Cms_Liu10);
                     item.Cms_Liu10 = lastSort + 1;
                 }
-                this.linqServerNews.InsertItem(item);
+                this.linqServerPeople.InsertItem(item);
                 this.PageBind();
                 this.PromptboxUrl("list.aspx");
             }
@@ -75,7 +75,7 @@ namespace ElteTo.admin.people
             int id = Convert.ToInt32(this.Request.QueryString["id"]);
             if (id != 0)
             {
-                TorvadorPeopleLinksLinQ tableReadId = this.linqServerNews.GetTableReadId(id);
+                TorvadorPeopleLinksLinQ tableReadId = this.linqServerPeople.GetTableReadId(id);
                 this.txtTitle.Text = tableReadId.Cms_Title;
                 this.txtUrl.Text = tableReadId.Cms_Name;
                 this.Hid.Value = id.ToString();

@@ -9,7 +9,7 @@ namespace ElteTo.admin.picture
 
     public class edit : Page
     {
-        private Torvador_PictureService linqServerNews = new Torvador_PictureService();
+        private Torvador_PictureService linqServerPicture = new Torvador_PictureService();
         protected HtmlForm form1;
         protected HtmlHead Head1;
         protected Button btnSubmit;
@@ -29,14 +29,14 @@ namespace ElteTo.admin.picture
                 }
                 else
                 {
-                    TorvadorPictureLinQ tableReadId = this.linqServerNews.GetTableReadId(Convert.ToInt32(this.Hid.Value));
+                    TorvadorPictureLinQ tableReadId = this.linqServerPicture.GetTableReadId(Convert.ToInt32(this.Hid.Value));
                     tableReadId.Cms_Title = this.txtTitle.Text;
                     tableReadId.Cms_Liu1 = this.txtUrl.Text;
                     if (!string.IsNullOrEmpty(this.txtImgUrl.Text))
                     {
                         tableReadId.Cms_Liu4 = this.txtImgUrl.Text;
                     }
-                    this.linqServerNews.UpdateByLinq(tableReadId);
+                    this.linqServerPicture.UpdateByLinq(tableReadId);
                     this.PageBind();
                     this.PromptboxUrl("list.aspx");
                 }
@@ -52,7 +52,7 @@ namespace ElteTo.admin.picture
                     Cms_Liu1 = this.txtUrl.Text,
                     Cms_Time = DateTime.Now
                 };
-                TorvadorPictureLinQ tableAllOrderBy = this.linqServerNews.GetTableAllOrderBy();
+                TorvadorPictureLinQ tableAllOrderBy = this.linqServerPicture.GetTableAllOrderBy();
                 if (tableAllOrderBy == null)
                 {
                     item.Cms_Liu10 = 1;
@@ -70,7 +70,7 @@ namespace ElteTo.admin.picture
                 {
                     item.Cms_Liu4 = "";
                 }
-                this.linqServerNews.InsertItem(item);
+                this.linqServerPicture.InsertItem(item);
                 this.PageBind();
                 this.PromptboxUrl("list.aspx");
             }
@@ -81,7 +81,7 @@ namespace ElteTo.admin.picture
             int id = Convert.ToInt32(this.Request.QueryString["id"]);
             if (id != 0)
             {
-                TorvadorPictureLinQ tableReadId = this.linqServerNews.GetTableReadId(id);
+                TorvadorPictureLinQ tableReadId = this.linqServerPicture.GetTableReadId(id);
                 this.txtTitle.Text = tableReadId.Cms_Title;
                 this.txtUrl.Text = tableReadId.Cms_Liu1;
                 this.previewImg.ImageUrl = tableReadId.Cms_Liu4;

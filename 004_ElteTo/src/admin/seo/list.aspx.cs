@@ -9,7 +9,7 @@ namespace ElteTo.admin.seo
 
     public class list : Page
     {
-        private Torvador_NavigationService linqServerNews = new Torvador_NavigationService();
+        private Torvador_NavigationService linqServerNavigation = new Torvador_NavigationService();
         protected HtmlForm form1;
         protected HtmlHead Head1;
         protected Button btnSubmit;
@@ -23,11 +23,11 @@ namespace ElteTo.admin.seo
         {
             if (!string.IsNullOrEmpty(this.Hid.Value))
             {
-                TorvadorNavigationLinQ tableReadId = this.linqServerNews.GetTableReadId(Convert.ToInt32(this.Hid.Value));
+                TorvadorNavigationLinQ tableReadId = this.linqServerNavigation.GetTableReadId(Convert.ToInt32(this.Hid.Value));
                 tableReadId.Cms_Liu1 = this.txtTitle.Text;
                 tableReadId.Cms_Liu2 = this.txtKey.Text;
                 tableReadId.Cms_Liu3 = this.txtDes.Text;
-                this.linqServerNews.UpdateByLinq(tableReadId);
+                this.linqServerNavigation.UpdateByLinq(tableReadId);
                 this.PageBind();
                 this.PromptboxUrl("list.aspx");
             }
@@ -39,7 +39,7 @@ namespace ElteTo.admin.seo
                     Cms_Liu3 = this.txtDes.Text,
                     Cms_Time = DateTime.Now
                 };
-                this.linqServerNews.InsertItem(item);
+                this.linqServerNavigation.InsertItem(item);
                 this.PageBind();
                 this.PromptboxUrl("list.aspx");
             }
@@ -50,13 +50,13 @@ namespace ElteTo.admin.seo
             int id = 1;
             if (id != 0)
             {
-                TorvadorNavigationLinQ tableReadId = this.linqServerNews.GetTableReadId(id);
+                TorvadorNavigationLinQ tableReadId = this.linqServerNavigation.GetTableReadId(id);
                 this.txtTitle.Text = tableReadId.Cms_Liu1;
                 this.txtKey.Text = tableReadId.Cms_Liu2;
                 this.txtDes.Text = tableReadId.Cms_Liu3;
                 this.Hid.Value = id.ToString();
             }
-            this.rptList.DataSource = this.linqServerNews.GetListAll(1);
+            this.rptList.DataSource = this.linqServerNavigation.GetListAll(1);
             this.rptList.DataBind();
         }
 
