@@ -9,7 +9,7 @@ namespace ElteTo.admin.people
 
     public class list : Page
     {
-        private Torvador_PeopleLinksService linqServerFenlei = new Torvador_PeopleLinksService();
+        private Torvador_PeopleLinksService linqServerPeople = new Torvador_PeopleLinksService();
         protected HtmlForm form1;
         protected HtmlHead Head1;
         protected LinkButton btnDelete;
@@ -26,7 +26,7 @@ namespace ElteTo.admin.people
                 CheckBox box = (CheckBox) this.rptList.Items[i].FindControl("chkId");
                 if (box.Checked)
                 {
-                    this.linqServerFenlei.DeleteById(id);
+                    this.linqServerPeople.DeleteById(id);
                     count++;
                 }
             }
@@ -88,21 +88,21 @@ namespace ElteTo.admin.people
             }
             else
             {
-                TorvadorPeopleLinksLinQ tableReadId = this.linqServerFenlei.GetTableReadId(firstId);
+                TorvadorPeopleLinksLinQ tableReadId = this.linqServerPeople.GetTableReadId(firstId);
                 int firstSort = Convert.ToInt32(tableReadId.Cms_Liu10);
-                TorvadorPeopleLinksLinQ otherItem = this.linqServerFenlei.GetTableReadId(secondId);
+                TorvadorPeopleLinksLinQ otherItem = this.linqServerPeople.GetTableReadId(secondId);
                 int secondSort = Convert.ToInt32(otherItem.Cms_Liu10);
                 tableReadId.Cms_Liu10 = secondSort;
                 otherItem.Cms_Liu10 = firstSort;
-                this.linqServerFenlei.UpdateByLinq(tableReadId);
-                this.linqServerFenlei.UpdateByLinq(otherItem);
+                this.linqServerPeople.UpdateByLinq(tableReadId);
+                this.linqServerPeople.UpdateByLinq(otherItem);
             }
             this.PageBind();
         }
 
         public void PageBind()
         {
-            this.rptList.DataSource = this.linqServerFenlei.GetListAll();
+            this.rptList.DataSource = this.linqServerPeople.GetListAll();
             this.rptList.DataBind();
         }
 
@@ -134,32 +134,32 @@ namespace ElteTo.admin.people
             this.Hid.Value = e.CommandArgument.ToString();
             if (e.CommandName == "shangyi")
             {
-                int previousSort = Convert.ToInt32(this.linqServerFenlei.GetReadShangYi(sortValue).Cms_Liu10);
-                TorvadorPeopleLinksLinQ readPaiXu = this.linqServerFenlei.GetReadPaiXu(sortValue);
+                int previousSort = Convert.ToInt32(this.linqServerPeople.GetReadShangYi(sortValue).Cms_Liu10);
+                TorvadorPeopleLinksLinQ readPaiXu = this.linqServerPeople.GetReadPaiXu(sortValue);
                 readPaiXu.Cms_Liu10 = previousSort;
-                TorvadorPeopleLinksLinQ item = this.linqServerFenlei.GetReadPaiXu(previousSort);
+                TorvadorPeopleLinksLinQ item = this.linqServerPeople.GetReadPaiXu(previousSort);
                 item.Cms_Liu10 = Convert.ToInt32(e.CommandArgument);
-                this.linqServerFenlei.UpdateByLinq(readPaiXu);
-                this.linqServerFenlei.UpdateByLinq(item);
+                this.linqServerPeople.UpdateByLinq(readPaiXu);
+                this.linqServerPeople.UpdateByLinq(item);
                 this.PageBind();
             }
             if (e.CommandName == "xiayi")
             {
-                int nextSort = Convert.ToInt32(this.linqServerFenlei.GetReadXiaYi(sortValue).Cms_Liu10);
-                TorvadorPeopleLinksLinQ currentItem = this.linqServerFenlei.GetReadPaiXu(sortValue);
+                int nextSort = Convert.ToInt32(this.linqServerPeople.GetReadXiaYi(sortValue).Cms_Liu10);
+                TorvadorPeopleLinksLinQ currentItem = this.linqServerPeople.GetReadPaiXu(sortValue);
                 currentItem.Cms_Liu10 = nextSort;
-                TorvadorPeopleLinksLinQ nextItem = this.linqServerFenlei.GetReadPaiXu(nextSort);
+                TorvadorPeopleLinksLinQ nextItem = this.linqServerPeople.GetReadPaiXu(nextSort);
                 nextItem.Cms_Liu10 = sortValue;
-                this.linqServerFenlei.UpdateByLinq(currentItem);
-                this.linqServerFenlei.UpdateByLinq(nextItem);
+                this.linqServerPeople.UpdateByLinq(currentItem);
+                this.linqServerPeople.UpdateByLinq(nextItem);
                 this.PageBind();
             }
             if (e.CommandName == "dingzhi")
             {
-                int maxSort = Convert.ToInt32(this.linqServerFenlei.GetTableAllOrderBy().Cms_Liu10);
-                TorvadorPeopleLinksLinQ topItem = this.linqServerFenlei.GetTableId(Convert.ToInt32(e.CommandArgument));
+                int maxSort = Convert.ToInt32(this.linqServerPeople.GetTableAllOrderBy().Cms_Liu10);
+                TorvadorPeopleLinksLinQ topItem = this.linqServerPeople.GetTableId(Convert.ToInt32(e.CommandArgument));
                 topItem.Cms_Liu10 = maxSort + 1;
-                this.linqServerFenlei.UpdateByLinq(topItem);
+                this.linqServerPeople.UpdateByLinq(topItem);
                 this.PageBind();
             }
         }
@@ -169,7 +169,7 @@ namespace ElteTo.admin.people
             if ((e.Item.ItemType == ListItemType.AlternatingItem) || (e.Item.ItemType == ListItemType.Item))
             {
                 LinkButton button = e.Item.FindControl("LinkButton222") as LinkButton;
-                int firstSort = Convert.ToInt32(this.linqServerFenlei.GetTableAllAsc().Cms_Liu10);
+                int firstSort = Convert.ToInt32(this.linqServerPeople.GetTableAllAsc().Cms_Liu10);
                 int argument = Convert.ToInt32(button.CommandArgument);
                 if (argument == firstSort)
                 {
@@ -179,7 +179,7 @@ namespace ElteTo.admin.people
             if ((e.Item.ItemType == ListItemType.AlternatingItem) || (e.Item.ItemType == ListItemType.Item))
             {
                 LinkButton button2 = e.Item.FindControl("LinkButton111") as LinkButton;
-                int lastSort = Convert.ToInt32(this.linqServerFenlei.GetTableAllOrderBy().Cms_Liu10);
+                int lastSort = Convert.ToInt32(this.linqServerPeople.GetTableAllOrderBy().Cms_Liu10);
                 int argument2 = Convert.ToInt32(button2.CommandArgument);
                 if (argument2 == lastSort)
                 {

@@ -11,7 +11,7 @@ namespace ElteTo.admin.picture
     public class list : Page
     {
         private Torvador_AdminUserService linqServerAdmin = new Torvador_AdminUserService();
-        private Torvador_PictureService linqServerFenlei = new Torvador_PictureService();
+        private Torvador_PictureService linqServerPicture = new Torvador_PictureService();
         protected AspNetPager Aspage_All;
         protected HtmlAnchor hrid;
         protected HtmlAnchor hrquanxuan;
@@ -36,7 +36,7 @@ namespace ElteTo.admin.picture
                 CheckBox box = (CheckBox) this.rptList.Items[i].FindControl("chkId");
                 if (box.Checked)
                 {
-                    this.linqServerFenlei.DeleteById(id);
+                    this.linqServerPicture.DeleteById(id);
                     count++;
                 }
             }
@@ -56,14 +56,14 @@ namespace ElteTo.admin.picture
             for (int i = 0; i < this.rptList.Items.Count; i++)
             {
                 int id = Convert.ToInt32(((HiddenField) this.rptList.Items[i].FindControl("hidId")).Value);
-                TorvadorPictureLinQ item = this.linqServerFenlei.GetTableReadId(id);
+                TorvadorPictureLinQ item = this.linqServerPicture.GetTableReadId(id);
                 int sortId;
                 if (!int.TryParse(((TextBox) this.rptList.Items[i].FindControl("txtSortId")).Text.Trim(), out sortId))
                 {
                     sortId = 100;
                 }
                 item.Cms_Liu10 = sortId;
-                this.linqServerFenlei.UpdateByLinq(item);
+                this.linqServerPicture.UpdateByLinq(item);
                 this.Promptbox("排序交换成功。");
             }
             this.PageBind();
@@ -88,7 +88,7 @@ namespace ElteTo.admin.picture
                 this.btnDelete.Visible = false;
             }
             PagedDataSource source = new PagedDataSource {
-                DataSource = this.linqServerFenlei.GetListAllasc()
+                DataSource = this.linqServerPicture.GetListAllasc()
             };
             this.Aspage_All.RecordCount = source.DataSourceCount;
             source.PageSize = this.Aspage_All.PageSize;

@@ -12,7 +12,7 @@ namespace ElteTo.admin.zonghe
         protected HtmlAnchor hrid;
         protected HtmlAnchor hrquanxuan;
         private Torvador_AdminUserService linqServerAdmin = new Torvador_AdminUserService();
-        private Torvador_BotConAboutServer linqServerFenlei = new Torvador_BotConAboutServer();
+        private Torvador_BotConAboutServer linqServerBotCon = new Torvador_BotConAboutServer();
         protected LinkButton btnDelete;
         protected LinkButton btnSave;
         protected HtmlForm form1;
@@ -27,7 +27,7 @@ namespace ElteTo.admin.zonghe
                 CheckBox box = (CheckBox) this.rptList.Items[i].FindControl("chkId");
                 if (box.Checked)
                 {
-                    this.linqServerFenlei.DeleteById(id);
+                    this.linqServerBotCon.DeleteById(id);
                 }
                 this.Promptbox("批量删除成功。");
             }
@@ -39,14 +39,14 @@ namespace ElteTo.admin.zonghe
             for (int i = 0; i < this.rptList.Items.Count; i++)
             {
                 int id = Convert.ToInt32(((HiddenField) this.rptList.Items[i].FindControl("hidId")).Value);
-                TorvadorBotConAboutLinQ item = this.linqServerFenlei.GetTableReadId(id);
+                TorvadorBotConAboutLinQ item = this.linqServerBotCon.GetTableReadId(id);
                 int sortId;
                 if (!int.TryParse(((TextBox) this.rptList.Items[i].FindControl("txtSortId")).Text.Trim(), out sortId))
                 {
                     sortId = 100;
                 }
                 item.Cms_Liu10 = sortId;
-                this.linqServerFenlei.UpdateByLinq(item);
+                this.linqServerBotCon.UpdateByLinq(item);
                 this.Promptbox("排序交换成功。");
             }
             this.PageBind();
@@ -70,7 +70,7 @@ namespace ElteTo.admin.zonghe
                 this.btnSave.Visible = false;
                 this.btnDelete.Visible = false;
             }
-            this.rptList.DataSource = this.linqServerFenlei.GetListAll();
+            this.rptList.DataSource = this.linqServerBotCon.GetListAll();
             this.rptList.DataBind();
         }
 
