@@ -133,8 +133,7 @@ namespace ElteTo
                     linqServer5.InsertItem(cud5);
                     // Sends the visitor back to the same URL after the alert, so a page refresh
                     // does not resubmit the form.
-                    string url = Request.RawUrl;
-                    Promptbox("留言成功", url);
+                    Promptbox("留言成功", Request.RawUrl);
                 }
 
             }

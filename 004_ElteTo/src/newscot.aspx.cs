@@ -51,8 +51,7 @@ namespace ElteTo
                 {
                     // Substring throws when the content is shorter than 3 characters or null; the
                     // catch then wraps it in a paragraph.
-                    string r1 = cud0.Cms_Cot.Substring(0, 3);
-                    if (r1 == "<p>")
+                    if (cud0.Cms_Cot.Substring(0, 3) == "<p>")
                     {
                         Lit_cot.Text = cud0.Cms_Cot;
                     }

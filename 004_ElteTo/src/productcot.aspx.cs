@@ -51,8 +51,7 @@ namespace ElteTo
                 {
                     // Content shorter than 3 characters makes Substring throw; the catch handles
                     // that by wrapping the content.
-                    string r1 = cud0.Cms_Cot.Substring(0, 3);
-                    if (r1 == "<p>")
+                    if (cud0.Cms_Cot.Substring(0, 3) == "<p>")
                     {
                         Lit_cot.Text = cud0.Cms_Cot;
                     }

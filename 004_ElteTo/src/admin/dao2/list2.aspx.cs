@@ -182,8 +182,7 @@ namespace ElteTo.admin.dao2
             try
             {
                 Torvador_Daohang14Service linqCategory = new Torvador_Daohang14Service();
-                string torvador_title = linqCategory.GetTableReadId(Convert.ToInt32(o.ToString())).Cms_Title;
-                return torvador_title;
+                return linqCategory.GetTableReadId(Convert.ToInt32(o.ToString())).Cms_Title;
             }
             catch (Exception)
             {
