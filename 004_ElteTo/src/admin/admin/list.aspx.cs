@@ -121,14 +121,14 @@ namespace ElteTo.admin.admin
             {
                 TorvadorAdminUserLinQ model = linqServerAdmin.GetTableReadId(id);
 
-                int model1 = Convert.ToInt32(model.Cms_Liu10);
+                int firstOrder = Convert.ToInt32(model.Cms_Liu10);
 
                 TorvadorAdminUserLinQ modelTwo = linqServerAdmin.GetTableReadId(Tid);
-                int modelTwo1 = Convert.ToInt32(modelTwo.Cms_Liu10);
+                int secondOrder = Convert.ToInt32(modelTwo.Cms_Liu10);
 
 
-                model.Cms_Liu10 = modelTwo1;//排序
-                modelTwo.Cms_Liu10 = model1;
+                model.Cms_Liu10 = secondOrder;//排序
+                modelTwo.Cms_Liu10 = firstOrder;
 
                 linqServerAdmin.UpdateByLinq(model);
                 linqServerAdmin.UpdateByLinq(modelTwo);

@@ -217,8 +217,8 @@ namespace ElteTo.admin.dao2
                         }
                         else
                         {
-                            int ij = Convert.ToInt32(pailie.Cms_Liu10);
-                            model.Cms_Liu10 = ij + 1;
+                            int lastSort = Convert.ToInt32(pailie.Cms_Liu10);
+                            model.Cms_Liu10 = lastSort + 1;
                         }
                         //1通过审核0未通过
                         if (CheckBox1.Checked)

@@ -36,8 +36,8 @@ namespace ElteTo.admin.dao2
             if (id != 0)
             {
               //数据记录重新绑定显示
-              Torvador_Daohang14Service torvador_Daohang14Service = new Torvador_Daohang14Service();
-                Garneno.Model.TorvadorDaohang14LinQ model = torvador_Daohang14Service.GetTableReadId(id);
+              Torvador_Daohang14Service linqCategory = new Torvador_Daohang14Service();
+                Garneno.Model.TorvadorDaohang14LinQ model = linqCategory.GetTableReadId(id);
               this.txtTitle.Text = model.Cms_Title;
               Hid.Value = id.ToString();
             }
@@ -78,10 +78,10 @@ namespace ElteTo.admin.dao2
             //标识，判断是否选择删除项 0选择0个，1选择1个，2选择2个，3选择3个
             int xuan_del = 0;
             //保存进行转换的两条的id
-            int b = 0;
-            // Rows are scanned top to bottom. b gets the first checked id and c the second. The
+            int first = 0;
+            // Rows are scanned top to bottom; first and second get the first two checked ids. The
             // counter stops at 3, so any selection of three or more rows is reported as too many.
-            int c = 0;
+            int second = 0;
             //遍历提交了的项目
             for (int j = 0; j < this.rptList.Items.Count; j++)
             {
@@ -94,7 +94,7 @@ namespace ElteTo.admin.dao2
                 {
                     if (cbk.Checked == true)
                     {
-                        b = id;
+                        first = id;
                         xuan_del++;
                     }
                 }
@@ -103,7 +103,7 @@ namespace ElteTo.admin.dao2
                     //当判断到选择第二条时xuan_del=1时
                     if (cbk.Checked == true)
                     {
-                        c = id;
+                        second = id;
                         xuan_del++;
                     }
                 }
@@ -133,13 +133,13 @@ namespace ElteTo.admin.dao2
             {
                 //因为需要修改的是排序，所以可以根据两个ID找到对应ID的内容
                 //再将对应的值转换
-                TorvadorDaohang14LinQ model1 = linqServer.GetTableReadId(b);
+                TorvadorDaohang14LinQ model1 = linqServer.GetTableReadId(first);
                 //排序第一条
                 int art_orby1 = Convert.ToInt32(model1.Cms_Liu10);
                 // Both orders are read before either record is changed, so the values really are
                 // exchanged. For example, orders 3 and 5 become 5 and 3. Writing one before
                 // reading the other would give both the same order.
-                TorvadorDaohang14LinQ model2 = linqServer.GetTableReadId(c);
+                TorvadorDaohang14LinQ model2 = linqServer.GetTableReadId(second);
                 //排序第二条
                 int art_orby2 = Convert.ToInt32(model2.Cms_Liu10);
                 //第一条为第二条排序
@@ -285,8 +285,8 @@ namespace ElteTo.admin.dao2
                         }
                         else
                         {
-                            int ij = Convert.ToInt32(pailie.Cms_Liu10);
-                            model.Cms_Liu10 = ij + 1;
+                            int lastSort = Convert.ToInt32(pailie.Cms_Liu10);
+                            model.Cms_Liu10 = lastSort + 1;
                         }
                         linqServer.InsertItem(model);
                         PageBind();

@@ -143,15 +143,15 @@ namespace ElteTo.admin.dao3
 
                     // The new row's order value is one more than the value on the returned row, or
                     // 1 if the table is empty.
-                    TorvadorDaohang3LinQ c3 = linqServer.GetTableAllOrderBy();
-                    if (c3 == null)
+                    TorvadorDaohang3LinQ pailie = linqServer.GetTableAllOrderBy();
+                    if (pailie == null)
                     {
                         torvador.Cms_Liu10 = 1;
                     }
                     else
                     {
-                        int no = Convert.ToInt32(c3.Cms_Liu10);
-                        torvador.Cms_Liu10 = no + 1;
+                        int lastSort = Convert.ToInt32(pailie.Cms_Liu10);
+                        torvador.Cms_Liu10 = lastSort + 1;
                     }
                     // New entries start with Cms_Liu9 at 0 until toggled to 1.
                     torvador.Cms_Liu9 = 0;

@@ -280,8 +280,8 @@ namespace ElteTo.admin.dao4
                     int id = Convert.ToInt32(Hid.Value);
                     // When editing, the duplicate check is passed the row's own id alongside the
                     // title.
-                    TorvadorDaohang4LinQ c1 = linqServer.GetListChongfu(txtTitle.Text, id);
-                    if (c1 != null)
+                    TorvadorDaohang4LinQ chongfu = linqServer.GetListChongfu(txtTitle.Text, id);
+                    if (chongfu != null)
                     {
                         Promptbox("该标题已经添加过！");
                     }
@@ -303,8 +303,8 @@ namespace ElteTo.admin.dao4
                 }
                 else
                 {
-                    TorvadorDaohang4LinQ c1 = linqServer.GetListChongfu(txtTitle.Text);
-                    if (c1 != null)
+                    TorvadorDaohang4LinQ chongfu = linqServer.GetListChongfu(txtTitle.Text);
+                    if (chongfu != null)
                     {
                         Promptbox("该标题已经添加过！");
                     }
@@ -316,15 +316,15 @@ namespace ElteTo.admin.dao4
                         torvador.Cms_Time = DateTime.Now;
                         // A new column is placed last: one above the order value of the returned
                         // row, or 1 for an empty table.
-                        TorvadorDaohang4LinQ c3 = linqServer.GetTableAllOrderBy();
-                        if (c3 == null)
+                        TorvadorDaohang4LinQ pailie = linqServer.GetTableAllOrderBy();
+                        if (pailie == null)
                         {
                             torvador.Cms_Liu10 = 1;
                         }
                         else
                         {
-                            int no = Convert.ToInt32(c3.Cms_Liu10);
-                            torvador.Cms_Liu10 = no + 1;
+                            int lastSort = Convert.ToInt32(pailie.Cms_Liu10);
+                            torvador.Cms_Liu10 = lastSort + 1;
                         }
 
                         linqServer.InsertItem(torvador);

@@ -111,15 +111,15 @@ namespace ElteTo.admin.dao5
 
                     // A new entry goes to the end of the order: one past the value on the returned
                     // row, or 1 if there is none.
-                    TorvadorDaohang5LinQ c3 = linqServer.GetTableAllOrderBy();
-                    if (c3 == null)
+                    TorvadorDaohang5LinQ pailie = linqServer.GetTableAllOrderBy();
+                    if (pailie == null)
                     {
                         torvador.Cms_Liu10 = 1;
                     }
                     else
                     {
-                        int no = Convert.ToInt32(c3.Cms_Liu10);
-                        torvador.Cms_Liu10 = no + 1;
+                        int lastSort = Convert.ToInt32(pailie.Cms_Liu10);
+                        torvador.Cms_Liu10 = lastSort + 1;
                     }
                     linqServer.InsertItem(torvador);
 

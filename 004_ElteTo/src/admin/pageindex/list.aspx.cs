@@ -121,15 +121,15 @@ namespace ElteTo.admin.pageindex
 
                 // The new sort value is one more than the row this returns, or 1 when the table is
                 // empty; e.g. a top value of 7 gives 8.
-                TorvadorNavigationLinQ c3 = linqServerNavigation.GetTableAllOrderBy();
-                if (c3 == null)
+                TorvadorNavigationLinQ pailie = linqServerNavigation.GetTableAllOrderBy();
+                if (pailie == null)
                 {
                     torvador.Cms_Liu10 = 1;
                 }
                 else
                 {
-                    int no = Convert.ToInt32(c3.Cms_Liu10);
-                    torvador.Cms_Liu10 = no + 1;
+                    int lastSort = Convert.ToInt32(pailie.Cms_Liu10);
+                    torvador.Cms_Liu10 = lastSort + 1;
                 }
 
                 linqServerNavigation.InsertItem(torvador);

@@ -31,10 +31,10 @@ namespace ElteTo.admin.people
                 }
                 else
                 {
-                    TorvadorPeopleLinksLinQ tableReadId = this.linqServerPeople.GetTableReadId(Convert.ToInt32(this.Hid.Value));
-                    tableReadId.Cms_Title = this.txtTitle.Text;
-                    tableReadId.Cms_Name = this.txtUrl.Text;
-                    this.linqServerPeople.UpdateByLinq(tableReadId);
+                    TorvadorPeopleLinksLinQ item = this.linqServerPeople.GetTableReadId(Convert.ToInt32(this.Hid.Value));
+                    item.Cms_Title = this.txtTitle.Text;
+                    item.Cms_Name = this.txtUrl.Text;
+                    this.linqServerPeople.UpdateByLinq(item);
                     this.PageBind();
                     this.PromptboxUrl("list.aspx");
                 }
@@ -54,14 +54,14 @@ namespace ElteTo.admin.people
                     Cms_Name = this.txtUrl.Text,
                     Cms_Time = DateTime.Now
                 };
-                TorvadorPeopleLinksLinQ tableAllOrderBy = this.linqServerPeople.GetTableAllOrderBy();
-                if (tableAllOrderBy == null)
+                TorvadorPeopleLinksLinQ pailie = this.linqServerPeople.GetTableAllOrderBy();
+                if (pailie == null)
                 {
                     item.Cms_Liu10 = 1;
                 }
                 else
                 {
-                    int lastSort = Convert.ToInt32(tableAllOrderBy.Cms_Liu10);
+                    int lastSort = Convert.ToInt32(pailie.Cms_Liu10);
                     item.Cms_Liu10 = lastSort + 1;
                 }
                 this.linqServerPeople.InsertItem(item);
@@ -75,9 +75,9 @@ namespace ElteTo.admin.people
             int id = Convert.ToInt32(this.Request.QueryString["id"]);
             if (id != 0)
             {
-                TorvadorPeopleLinksLinQ tableReadId = this.linqServerPeople.GetTableReadId(id);
-                this.txtTitle.Text = tableReadId.Cms_Title;
-                this.txtUrl.Text = tableReadId.Cms_Name;
+                TorvadorPeopleLinksLinQ item = this.linqServerPeople.GetTableReadId(id);
+                this.txtTitle.Text = item.Cms_Title;
+                this.txtUrl.Text = item.Cms_Name;
                 this.Hid.Value = id.ToString();
             }
         }

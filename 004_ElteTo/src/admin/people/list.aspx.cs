@@ -88,13 +88,13 @@ namespace ElteTo.admin.people
             }
             else
             {
-                TorvadorPeopleLinksLinQ tableReadId = this.linqServerPeople.GetTableReadId(firstId);
-                int firstSort = Convert.ToInt32(tableReadId.Cms_Liu10);
+                TorvadorPeopleLinksLinQ firstItem = this.linqServerPeople.GetTableReadId(firstId);
+                int firstSort = Convert.ToInt32(firstItem.Cms_Liu10);
                 TorvadorPeopleLinksLinQ otherItem = this.linqServerPeople.GetTableReadId(secondId);
                 int secondSort = Convert.ToInt32(otherItem.Cms_Liu10);
-                tableReadId.Cms_Liu10 = secondSort;
+                firstItem.Cms_Liu10 = secondSort;
                 otherItem.Cms_Liu10 = firstSort;
-                this.linqServerPeople.UpdateByLinq(tableReadId);
+                this.linqServerPeople.UpdateByLinq(firstItem);
                 this.linqServerPeople.UpdateByLinq(otherItem);
             }
             this.PageBind();

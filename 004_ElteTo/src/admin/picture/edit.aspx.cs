@@ -29,14 +29,14 @@ namespace ElteTo.admin.picture
                 }
                 else
                 {
-                    TorvadorPictureLinQ tableReadId = this.linqServerPicture.GetTableReadId(Convert.ToInt32(this.Hid.Value));
-                    tableReadId.Cms_Title = this.txtTitle.Text;
-                    tableReadId.Cms_Liu1 = this.txtUrl.Text;
+                    TorvadorPictureLinQ item = this.linqServerPicture.GetTableReadId(Convert.ToInt32(this.Hid.Value));
+                    item.Cms_Title = this.txtTitle.Text;
+                    item.Cms_Liu1 = this.txtUrl.Text;
                     if (!string.IsNullOrEmpty(this.txtImgUrl.Text))
                     {
-                        tableReadId.Cms_Liu4 = this.txtImgUrl.Text;
+                        item.Cms_Liu4 = this.txtImgUrl.Text;
                     }
-                    this.linqServerPicture.UpdateByLinq(tableReadId);
+                    this.linqServerPicture.UpdateByLinq(item);
                     this.PageBind();
                     this.PromptboxUrl("list.aspx");
                 }
@@ -52,14 +52,14 @@ namespace ElteTo.admin.picture
                     Cms_Liu1 = this.txtUrl.Text,
                     Cms_Time = DateTime.Now
                 };
-                TorvadorPictureLinQ tableAllOrderBy = this.linqServerPicture.GetTableAllOrderBy();
-                if (tableAllOrderBy == null)
+                TorvadorPictureLinQ pailie = this.linqServerPicture.GetTableAllOrderBy();
+                if (pailie == null)
                 {
                     item.Cms_Liu10 = 1;
                 }
                 else
                 {
-                    int lastSort = Convert.ToInt32(tableAllOrderBy.Cms_Liu10);
+                    int lastSort = Convert.ToInt32(pailie.Cms_Liu10);
                     item.Cms_Liu10 = lastSort + 1;
                 }
                 if (!string.IsNullOrEmpty(this.txtImgUrl.Text))
@@ -81,10 +81,10 @@ namespace ElteTo.admin.picture
             int id = Convert.ToInt32(this.Request.QueryString["id"]);
             if (id != 0)
             {
-                TorvadorPictureLinQ tableReadId = this.linqServerPicture.GetTableReadId(id);
-                this.txtTitle.Text = tableReadId.Cms_Title;
-                this.txtUrl.Text = tableReadId.Cms_Liu1;
-                this.previewImg.ImageUrl = tableReadId.Cms_Liu4;
+                TorvadorPictureLinQ item = this.linqServerPicture.GetTableReadId(id);
+                this.txtTitle.Text = item.Cms_Title;
+                this.txtUrl.Text = item.Cms_Liu1;
+                this.previewImg.ImageUrl = item.Cms_Liu4;
                 this.Hid.Value = id.ToString();
             }
         }

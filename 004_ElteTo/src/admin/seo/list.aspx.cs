@@ -23,11 +23,11 @@ namespace ElteTo.admin.seo
         {
             if (!string.IsNullOrEmpty(this.Hid.Value))
             {
-                TorvadorNavigationLinQ tableReadId = this.linqServerNavigation.GetTableReadId(Convert.ToInt32(this.Hid.Value));
-                tableReadId.Cms_Liu1 = this.txtTitle.Text;
-                tableReadId.Cms_Liu2 = this.txtKey.Text;
-                tableReadId.Cms_Liu3 = this.txtDes.Text;
-                this.linqServerNavigation.UpdateByLinq(tableReadId);
+                TorvadorNavigationLinQ item = this.linqServerNavigation.GetTableReadId(Convert.ToInt32(this.Hid.Value));
+                item.Cms_Liu1 = this.txtTitle.Text;
+                item.Cms_Liu2 = this.txtKey.Text;
+                item.Cms_Liu3 = this.txtDes.Text;
+                this.linqServerNavigation.UpdateByLinq(item);
                 this.PageBind();
                 this.PromptboxUrl("list.aspx");
             }
@@ -50,10 +50,10 @@ namespace ElteTo.admin.seo
             int id = 1;
             if (id != 0)
             {
-                TorvadorNavigationLinQ tableReadId = this.linqServerNavigation.GetTableReadId(id);
-                this.txtTitle.Text = tableReadId.Cms_Liu1;
-                this.txtKey.Text = tableReadId.Cms_Liu2;
-                this.txtDes.Text = tableReadId.Cms_Liu3;
+                TorvadorNavigationLinQ item = this.linqServerNavigation.GetTableReadId(id);
+                this.txtTitle.Text = item.Cms_Liu1;
+                this.txtKey.Text = item.Cms_Liu2;
+                this.txtDes.Text = item.Cms_Liu3;
                 this.Hid.Value = id.ToString();
             }
             this.rptList.DataSource = this.linqServerNavigation.GetListAll(1);
