@@ -120,17 +120,17 @@ namespace ElteTo
                     //执行插入语句
 
                     Garneno.DAL.Torvador_Daohang5Service linqServer5 = new Garneno.DAL.Torvador_Daohang5Service();
-                    Garneno.Model.TorvadorDaohang5LinQ cud5 = new Garneno.Model.TorvadorDaohang5LinQ();
-                    cud5.Cms_Title = txt1.Value;
-                    cud5.Cms_Liu1 = txt3.Value;
-                    cud5.Cms_Liu2 = txt2.Value;
+                    Garneno.Model.TorvadorDaohang5LinQ model = new Garneno.Model.TorvadorDaohang5LinQ();
+                    model.Cms_Title = txt1.Value;
+                    model.Cms_Liu1 = txt3.Value;
+                    model.Cms_Liu2 = txt2.Value;
                     // New messages start with this placeholder reply until they are answered in
                     // the back end.
-                    cud5.Cms_Liu3 = "等待回复...";
-                    cud5.Cms_Time = DateTime.Now;
-                    cud5.Cms_Cot = TextBox1.Text;
+                    model.Cms_Liu3 = "等待回复...";
+                    model.Cms_Time = DateTime.Now;
+                    model.Cms_Cot = TextBox1.Text;
 
-                    linqServer5.InsertItem(cud5);
+                    linqServer5.InsertItem(model);
                     // Sends the visitor back to the same URL after the alert, so a page refresh
                     // does not resubmit the form.
                     Promptbox("留言成功", Request.RawUrl);

@@ -45,25 +45,25 @@ namespace ElteTo
             }
             else
             {
-                Garneno.Model.TorvadorDaohang4LinQ cud0 = linqServer.GetTableId(cid);
-                Lit_title.Text = cud0.Cms_Title;
+                Garneno.Model.TorvadorDaohang4LinQ model = linqServer.GetTableId(cid);
+                Lit_title.Text = model.Cms_Title;
                 try
                 {
                     // Substring throws when the content is shorter than 3 characters or null; the
                     // catch then wraps it in a paragraph.
-                    if (cud0.Cms_Cot.Substring(0, 3) == "<p>")
+                    if (model.Cms_Cot.Substring(0, 3) == "<p>")
                     {
-                        Lit_cot.Text = cud0.Cms_Cot;
+                        Lit_cot.Text = model.Cms_Cot;
                     }
                     else
                     {
-                        Lit_cot.Text = "<p>" + cud0.Cms_Cot + "</p>";
+                        Lit_cot.Text = "<p>" + model.Cms_Cot + "</p>";
                     }
                 }
                 catch (Exception)
                 {
 
-                    Lit_cot.Text = "<p>" + cud0.Cms_Cot + "</p>";
+                    Lit_cot.Text = "<p>" + model.Cms_Cot + "</p>";
                 }
                 // a1 and a2 are the Cms_Liu10 values of the two end records of the ordering. When
                 // they are equal there is only one article, so neither link is shown.

@@ -43,27 +43,27 @@ namespace ElteTo
             }
             else
             {
-                Garneno.Model.TorvadorDaohang2LinQ cud0 = linqServer.GetTableId(cid);
-                Lit_title.Text = cud0.Cms_Title;
+                Garneno.Model.TorvadorDaohang2LinQ model = linqServer.GetTableId(cid);
+                Lit_title.Text = model.Cms_Title;
                 // The image path is read from Cms_Liu4.
-                img.Src = cud0.Cms_Liu4;
+                img.Src = model.Cms_Liu4;
                 try
                 {
                     // Content shorter than 3 characters makes Substring throw; the catch handles
                     // that by wrapping the content.
-                    if (cud0.Cms_Cot.Substring(0, 3) == "<p>")
+                    if (model.Cms_Cot.Substring(0, 3) == "<p>")
                     {
-                        Lit_cot.Text = cud0.Cms_Cot;
+                        Lit_cot.Text = model.Cms_Cot;
                     }
                     else
                     {
-                        Lit_cot.Text = "<p>" + cud0.Cms_Cot + "</p>";
+                        Lit_cot.Text = "<p>" + model.Cms_Cot + "</p>";
                     }
                 }
                 catch (Exception)
                 {
 
-                    Lit_cot.Text = "<p>" + cud0.Cms_Cot + "</p>";
+                    Lit_cot.Text = "<p>" + model.Cms_Cot + "</p>";
                 }
                 Literal2.Text = linqServer.GetTableAllOrderBy().Cms_Liu10.ToString();
                 Literal3.Text = linqServer.GetTableAllAsc().Cms_Liu10.ToString();
