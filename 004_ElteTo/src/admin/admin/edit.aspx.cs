@@ -67,16 +67,16 @@ namespace ElteTo.admin.admin
                         model.Cms_Title = "未登录";
 
                         model.Cms_Liu9 = 0;
-                        TorvadorAdminUserLinQ Tmodel = linqServerAdmin.GetTableAllOrderBy();
-                        if (Tmodel == null)
+                        TorvadorAdminUserLinQ pailie = linqServerAdmin.GetTableAllOrderBy();
+                        if (pailie == null)
                         {
                             model.Cms_Liu10 = 1;
                         }
                         else
                         {
-                            int pinpai = Convert.ToInt32(Tmodel.Cms_Liu10);
+                            int lastSort = Convert.ToInt32(pailie.Cms_Liu10);
 
-                            model.Cms_Liu10 = pinpai + 1;
+                            model.Cms_Liu10 = lastSort + 1;
                         }
                         linqServerAdmin.InsertItem(model);
                         PageBind();
