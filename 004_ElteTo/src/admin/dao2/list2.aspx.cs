@@ -1,9 +1,7 @@
 using System;
-using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Wuqi.Webdiyer;
-using Garneno.Common;
 using Garneno.DAL;
 using Garneno.Model;
 
@@ -184,8 +182,7 @@ namespace ElteTo.admin.dao2
             try
             {
                 Torvador_Daohang14Service linqCategory = new Torvador_Daohang14Service();
-                string torvador_title = linqCategory.GetTableReadId(Convert.ToInt32(o.ToString())).Cms_Title;
-                return torvador_title;
+                return linqCategory.GetTableReadId(Convert.ToInt32(o.ToString())).Cms_Title;
             }
             catch (Exception)
             {

@@ -1,13 +1,9 @@
 using System;
-using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Garneno.Model;
 using Garneno.DAL;
-using Garneno.Common;
-using Wuqi.Webdiyer;
-using System.Drawing;
 
 namespace ElteTo.admin.dao3
 {
@@ -64,17 +60,17 @@ namespace ElteTo.admin.dao3
         }
         public void PromptboxUrl(string url)
         {
-            ScriptManager.RegisterStartupScript((System.Web.UI.Page)this, this.GetType(), "提示", "location.href='" + url + "'", true);
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "提示", "location.href='" + url + "'", true);
         }
 
         #region 弹出框提示
         public void Promptbox(string txt)
         {
-            ScriptManager.RegisterStartupScript((System.Web.UI.Page)this, this.GetType(), "提示", "alert('" + txt + "');", true);
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "提示", "alert('" + txt + "');", true);
         }
         public void Promptbox(string txt, string url)
         {
-            ScriptManager.RegisterStartupScript((System.Web.UI.Page)this, this.GetType(), "提示", "alert('" + txt + "');location.href='" + url + "'", true);
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "提示", "alert('" + txt + "');location.href='" + url + "'", true);
         }
         #endregion
 
@@ -147,15 +143,15 @@ namespace ElteTo.admin.dao3
 
                     // The new row's order value is one more than the value on the returned row, or
                     // 1 if the table is empty.
-                    TorvadorDaohang3LinQ c3 = linqServer.GetTableAllOrderBy();
-                    if (c3 == null)
+                    TorvadorDaohang3LinQ pailie = linqServer.GetTableAllOrderBy();
+                    if (pailie == null)
                     {
                         torvador.Cms_Liu10 = 1;
                     }
                     else
                     {
-                        int no = Convert.ToInt32(c3.Cms_Liu10);
-                        torvador.Cms_Liu10 = no + 1;
+                        int lastSort = Convert.ToInt32(pailie.Cms_Liu10);
+                        torvador.Cms_Liu10 = lastSort + 1;
                     }
                     // New entries start with Cms_Liu9 at 0 until toggled to 1.
                     torvador.Cms_Liu9 = 0;

@@ -1,11 +1,9 @@
 using System;
-using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Garneno.Model;
 using Garneno.DAL;
-using Garneno.Common;
 using Wuqi.Webdiyer;
 
 namespace ElteTo.admin.dao4
@@ -178,16 +176,16 @@ namespace ElteTo.admin.dao4
         //页面跳转
         public void PromptboxUrl(string url)
         {
-            ScriptManager.RegisterStartupScript((System.Web.UI.Page)this, this.GetType(), "提示", "location.href='" + url + "'", true);
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "提示", "location.href='" + url + "'", true);
         }
         #region 弹出框提示
         public void Promptbox(string txt)
         {
-            ScriptManager.RegisterStartupScript((System.Web.UI.Page)this, this.GetType(), "提示", "alert('" + txt + "');", true);
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "提示", "alert('" + txt + "');", true);
         }
         public void Promptbox(string txt, string url)
         {
-            ScriptManager.RegisterStartupScript((System.Web.UI.Page)this, this.GetType(), "提示", "alert('" + txt + "');location.href='" + url + "'", true);
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "提示", "alert('" + txt + "');location.href='" + url + "'", true);
         }
         #endregion
 
@@ -282,8 +280,8 @@ namespace ElteTo.admin.dao4
                     int id = Convert.ToInt32(Hid.Value);
                     // When editing, the duplicate check is passed the row's own id alongside the
                     // title.
-                    TorvadorDaohang4LinQ c1 = linqServer.GetListChongfu(txtTitle.Text, id);
-                    if (c1 != null)
+                    TorvadorDaohang4LinQ chongfu = linqServer.GetListChongfu(txtTitle.Text, id);
+                    if (chongfu != null)
                     {
                         Promptbox("该标题已经添加过！");
                     }
@@ -305,8 +303,8 @@ namespace ElteTo.admin.dao4
                 }
                 else
                 {
-                    TorvadorDaohang4LinQ c1 = linqServer.GetListChongfu(txtTitle.Text);
-                    if (c1 != null)
+                    TorvadorDaohang4LinQ chongfu = linqServer.GetListChongfu(txtTitle.Text);
+                    if (chongfu != null)
                     {
                         Promptbox("该标题已经添加过！");
                     }
@@ -318,15 +316,15 @@ namespace ElteTo.admin.dao4
                         torvador.Cms_Time = DateTime.Now;
                         // A new column is placed last: one above the order value of the returned
                         // row, or 1 for an empty table.
-                        TorvadorDaohang4LinQ c3 = linqServer.GetTableAllOrderBy();
-                        if (c3 == null)
+                        TorvadorDaohang4LinQ pailie = linqServer.GetTableAllOrderBy();
+                        if (pailie == null)
                         {
                             torvador.Cms_Liu10 = 1;
                         }
                         else
                         {
-                            int no = Convert.ToInt32(c3.Cms_Liu10);
-                            torvador.Cms_Liu10 = no + 1;
+                            int lastSort = Convert.ToInt32(pailie.Cms_Liu10);
+                            torvador.Cms_Liu10 = lastSort + 1;
                         }
 
                         linqServer.InsertItem(torvador);

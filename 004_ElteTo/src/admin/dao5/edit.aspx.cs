@@ -1,12 +1,9 @@
 using System;
-using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Garneno.Model;
 using Garneno.DAL;
-using Garneno.Common;
-using Wuqi.Webdiyer;
 
 namespace ElteTo.admin.dao5
 {
@@ -55,17 +52,17 @@ namespace ElteTo.admin.dao5
         }
         public void PromptboxUrl(string url)
         {
-            ScriptManager.RegisterStartupScript((System.Web.UI.Page)this, this.GetType(), "提示", "location.href='" + url + "'", true);
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "提示", "location.href='" + url + "'", true);
         }
 
         #region 弹出框提示
         public void Promptbox(string txt)
         {
-            ScriptManager.RegisterStartupScript((System.Web.UI.Page)this, this.GetType(), "提示", "alert('" + txt + "');", true);
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "提示", "alert('" + txt + "');", true);
         }
         public void Promptbox(string txt, string url)
         {
-            ScriptManager.RegisterStartupScript((System.Web.UI.Page)this, this.GetType(), "提示", "alert('" + txt + "');location.href='" + url + "'", true);
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "提示", "alert('" + txt + "');location.href='" + url + "'", true);
         }
         #endregion
 
@@ -90,7 +87,7 @@ namespace ElteTo.admin.dao5
                 else
                 {
                     int id = Convert.ToInt32(Hid.Value);
-                    TorvadorDaohang5LinQ torvador = linqServer.GetTableReadId(id); ;
+                    TorvadorDaohang5LinQ torvador = linqServer.GetTableReadId(id);
                     torvador.Cms_Liu3 = txtContent.Text;
                     linqServer.UpdateByLinq(torvador);
 
@@ -114,15 +111,15 @@ namespace ElteTo.admin.dao5
 
                     // A new entry goes to the end of the order: one past the value on the returned
                     // row, or 1 if there is none.
-                    TorvadorDaohang5LinQ c3 = linqServer.GetTableAllOrderBy();
-                    if (c3 == null)
+                    TorvadorDaohang5LinQ pailie = linqServer.GetTableAllOrderBy();
+                    if (pailie == null)
                     {
                         torvador.Cms_Liu10 = 1;
                     }
                     else
                     {
-                        int no = Convert.ToInt32(c3.Cms_Liu10);
-                        torvador.Cms_Liu10 = no + 1;
+                        int lastSort = Convert.ToInt32(pailie.Cms_Liu10);
+                        torvador.Cms_Liu10 = lastSort + 1;
                     }
                     linqServer.InsertItem(torvador);
 

@@ -1,13 +1,10 @@
 using System;
-using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
 using Garneno.Model;
 using Garneno.DAL;
-using Garneno.Common;
-using Wuqi.Webdiyer;
 
 namespace ElteTo.admin.pageindex
 {
@@ -25,7 +22,7 @@ namespace ElteTo.admin.pageindex
         protected Repeater rptList;
         protected HiddenField Hid;
 
-        Torvador_NavigationService linqServerNews = new Torvador_NavigationService();
+        Torvador_NavigationService linqServerNavigation = new Torvador_NavigationService();
         protected void Page_Load(object sender, EventArgs e)
         {
             // Any request without an admin session is sent to the login page; Redirect ends the
@@ -67,14 +64,14 @@ namespace ElteTo.admin.pageindex
             int id = Convert.ToInt32(Request.QueryString["id"]);
             if (id != 0)
             {
-                TorvadorNavigationLinQ torvador = linqServerNews.GetTableReadId(id);
+                TorvadorNavigationLinQ torvador = linqServerNavigation.GetTableReadId(id);
                 txtTitle.Text = torvador.Cms_Title;
                 // Hid carries the edited id across postbacks; an empty Hid is what the submit
                 // handler treats as a new entry.
                 Hid.Value = id.ToString();
             }
 
-            rptList.DataSource = linqServerNews.GetListAll();
+            rptList.DataSource = linqServerNavigation.GetListAll();
             rptList.DataBind();
         }
         //页面跳转
@@ -82,17 +79,17 @@ namespace ElteTo.admin.pageindex
         {
             // All three helpers register under the same key, so only the first one registered in a
             // request is emitted.
-            ScriptManager.RegisterStartupScript((System.Web.UI.Page)this, this.GetType(), "提示", "location.href='" + url + "'", true);
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "提示", "location.href='" + url + "'", true);
         }
 
         #region 弹出框提示
         public void Promptbox(string txt)
         {
-            ScriptManager.RegisterStartupScript((System.Web.UI.Page)this, this.GetType(), "提示", "alert('" + txt + "');", true);
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "提示", "alert('" + txt + "');", true);
         }
         public void Promptbox(string txt, string url)
         {
-            ScriptManager.RegisterStartupScript((System.Web.UI.Page)this, this.GetType(), "提示", "alert('" + txt + "');location.href='" + url + "'", true);
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "提示", "alert('" + txt + "');location.href='" + url + "'", true);
         }
         #endregion
 
@@ -104,9 +101,9 @@ namespace ElteTo.admin.pageindex
             {
                 if (!string.IsNullOrEmpty(txtTitle.Text))
                 {
-                    TorvadorNavigationLinQ torvador = linqServerNews.GetTableReadId(Convert.ToInt32(Hid.Value));
+                    TorvadorNavigationLinQ torvador = linqServerNavigation.GetTableReadId(Convert.ToInt32(Hid.Value));
                     torvador.Cms_Title = txtTitle.Text;
-                    linqServerNews.UpdateByLinq(torvador);
+                    linqServerNavigation.UpdateByLinq(torvador);
 
                     PageBind();
                     PromptboxUrl("list.aspx");
@@ -124,18 +121,18 @@ namespace ElteTo.admin.pageindex
 
                 // The new sort value is one more than the row this returns, or 1 when the table is
                 // empty; e.g. a top value of 7 gives 8.
-                TorvadorNavigationLinQ c3 = linqServerNews.GetTableAllOrderBy();
-                if (c3 == null)
+                TorvadorNavigationLinQ pailie = linqServerNavigation.GetTableAllOrderBy();
+                if (pailie == null)
                 {
                     torvador.Cms_Liu10 = 1;
                 }
                 else
                 {
-                    int no = Convert.ToInt32(c3.Cms_Liu10);
-                    torvador.Cms_Liu10 = no + 1;
+                    int lastSort = Convert.ToInt32(pailie.Cms_Liu10);
+                    torvador.Cms_Liu10 = lastSort + 1;
                 }
 
-                linqServerNews.InsertItem(torvador);
+                linqServerNavigation.InsertItem(torvador);
                 PageBind();
                 PromptboxUrl("list.aspx");
             }

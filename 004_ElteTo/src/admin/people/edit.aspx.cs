@@ -3,14 +3,13 @@ namespace ElteTo.admin.people
     using Garneno.DAL;
     using Garneno.Model;
     using System;
-    using System.Web;
     using System.Web.UI;
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
 
     public class edit : Page
     {
-        private Torvador_PeopleLinksService linqServerNews = new Torvador_PeopleLinksService();
+        private Torvador_PeopleLinksService linqServerPeople = new Torvador_PeopleLinksService();
         protected HtmlForm form1;
         protected HtmlHead Head1;
         protected Button btnSubmit;
@@ -32,10 +31,10 @@ namespace ElteTo.admin.people
                 }
                 else
                 {
-                    TorvadorPeopleLinksLinQ tableReadId = this.linqServerNews.GetTableReadId(Convert.ToInt32(this.Hid.Value));
-                    tableReadId.Cms_Title = this.txtTitle.Text;
-                    tableReadId.Cms_Name = this.txtUrl.Text;
-                    this.linqServerNews.UpdateByLinq(tableReadId);
+                    TorvadorPeopleLinksLinQ item = this.linqServerPeople.GetTableReadId(Convert.ToInt32(this.Hid.Value));
+                    item.Cms_Title = this.txtTitle.Text;
+                    item.Cms_Name = this.txtUrl.Text;
+                    this.linqServerPeople.UpdateByLinq(item);
                     this.PageBind();
                     this.PromptboxUrl("list.aspx");
                 }
@@ -53,19 +52,19 @@ namespace ElteTo.admin.people
                 TorvadorPeopleLinksLinQ item = new TorvadorPeopleLinksLinQ {
                     Cms_Title = this.txtTitle.Text,
                     Cms_Name = this.txtUrl.Text,
-                    Cms_Time = new DateTime?(DateTime.Now)
+                    Cms_Time = DateTime.Now
                 };
-                TorvadorPeopleLinksLinQ tableAllOrderBy = this.linqServerNews.GetTableAllOrderBy();
-                if (tableAllOrderBy == null)
+                TorvadorPeopleLinksLinQ pailie = this.linqServerPeople.GetTableAllOrderBy();
+                if (pailie == null)
                 {
                     item.Cms_Liu10 = 1;
                 }
                 else
                 {
-                    int lastSort = Convert.ToInt32(tableAllOrderBy.Cms_Liu10);
-                    item.Cms_Liu10 = new int?(lastSort + 1);
+                    int lastSort = Convert.ToInt32(pailie.Cms_Liu10);
+                    item.Cms_Liu10 = lastSort + 1;
                 }
-                this.linqServerNews.InsertItem(item);
+                this.linqServerPeople.InsertItem(item);
                 this.PageBind();
                 this.PromptboxUrl("list.aspx");
             }
@@ -76,9 +75,9 @@ namespace ElteTo.admin.people
             int id = Convert.ToInt32(this.Request.QueryString["id"]);
             if (id != 0)
             {
-                TorvadorPeopleLinksLinQ tableReadId = this.linqServerNews.GetTableReadId(id);
-                this.txtTitle.Text = tableReadId.Cms_Title;
-                this.txtUrl.Text = tableReadId.Cms_Name;
+                TorvadorPeopleLinksLinQ item = this.linqServerPeople.GetTableReadId(id);
+                this.txtTitle.Text = item.Cms_Title;
+                this.txtUrl.Text = item.Cms_Name;
                 this.Hid.Value = id.ToString();
             }
         }

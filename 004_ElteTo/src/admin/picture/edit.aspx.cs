@@ -3,14 +3,13 @@ namespace ElteTo.admin.picture
     using Garneno.DAL;
     using Garneno.Model;
     using System;
-    using System.Web;
     using System.Web.UI;
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
 
     public class edit : Page
     {
-        private Torvador_PictureService linqServerNews = new Torvador_PictureService();
+        private Torvador_PictureService linqServerPicture = new Torvador_PictureService();
         protected HtmlForm form1;
         protected HtmlHead Head1;
         protected Button btnSubmit;
@@ -30,14 +29,14 @@ namespace ElteTo.admin.picture
                 }
                 else
                 {
-                    TorvadorPictureLinQ tableReadId = this.linqServerNews.GetTableReadId(Convert.ToInt32(this.Hid.Value));
-                    tableReadId.Cms_Title = this.txtTitle.Text;
-                    tableReadId.Cms_Liu1 = this.txtUrl.Text;
+                    TorvadorPictureLinQ item = this.linqServerPicture.GetTableReadId(Convert.ToInt32(this.Hid.Value));
+                    item.Cms_Title = this.txtTitle.Text;
+                    item.Cms_Liu1 = this.txtUrl.Text;
                     if (!string.IsNullOrEmpty(this.txtImgUrl.Text))
                     {
-                        tableReadId.Cms_Liu4 = this.txtImgUrl.Text;
+                        item.Cms_Liu4 = this.txtImgUrl.Text;
                     }
-                    this.linqServerNews.UpdateByLinq(tableReadId);
+                    this.linqServerPicture.UpdateByLinq(item);
                     this.PageBind();
                     this.PromptboxUrl("list.aspx");
                 }
@@ -51,17 +50,17 @@ namespace ElteTo.admin.picture
                 TorvadorPictureLinQ item = new TorvadorPictureLinQ {
                     Cms_Title = this.txtTitle.Text,
                     Cms_Liu1 = this.txtUrl.Text,
-                    Cms_Time = new DateTime?(DateTime.Now)
+                    Cms_Time = DateTime.Now
                 };
-                TorvadorPictureLinQ tableAllOrderBy = this.linqServerNews.GetTableAllOrderBy();
-                if (tableAllOrderBy == null)
+                TorvadorPictureLinQ pailie = this.linqServerPicture.GetTableAllOrderBy();
+                if (pailie == null)
                 {
                     item.Cms_Liu10 = 1;
                 }
                 else
                 {
-                    int lastSort = Convert.ToInt32(tableAllOrderBy.Cms_Liu10);
-                    item.Cms_Liu10 = new int?(lastSort + 1);
+                    int lastSort = Convert.ToInt32(pailie.Cms_Liu10);
+                    item.Cms_Liu10 = lastSort + 1;
                 }
                 if (!string.IsNullOrEmpty(this.txtImgUrl.Text))
                 {
@@ -71,7 +70,7 @@ namespace ElteTo.admin.picture
                 {
                     item.Cms_Liu4 = "";
                 }
-                this.linqServerNews.InsertItem(item);
+                this.linqServerPicture.InsertItem(item);
                 this.PageBind();
                 this.PromptboxUrl("list.aspx");
             }
@@ -82,10 +81,10 @@ namespace ElteTo.admin.picture
             int id = Convert.ToInt32(this.Request.QueryString["id"]);
             if (id != 0)
             {
-                TorvadorPictureLinQ tableReadId = this.linqServerNews.GetTableReadId(id);
-                this.txtTitle.Text = tableReadId.Cms_Title;
-                this.txtUrl.Text = tableReadId.Cms_Liu1;
-                this.previewImg.ImageUrl = tableReadId.Cms_Liu4;
+                TorvadorPictureLinQ item = this.linqServerPicture.GetTableReadId(id);
+                this.txtTitle.Text = item.Cms_Title;
+                this.txtUrl.Text = item.Cms_Liu1;
+                this.previewImg.ImageUrl = item.Cms_Liu4;
                 this.Hid.Value = id.ToString();
             }
         }

@@ -3,14 +3,13 @@ namespace ElteTo.admin.seo
     using Garneno.DAL;
     using Garneno.Model;
     using System;
-    using System.Web;
     using System.Web.UI;
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
 
     public class list : Page
     {
-        private Torvador_NavigationService linqServerNews = new Torvador_NavigationService();
+        private Torvador_NavigationService linqServerNavigation = new Torvador_NavigationService();
         protected HtmlForm form1;
         protected HtmlHead Head1;
         protected Button btnSubmit;
@@ -24,11 +23,11 @@ namespace ElteTo.admin.seo
         {
             if (!string.IsNullOrEmpty(this.Hid.Value))
             {
-                TorvadorNavigationLinQ tableReadId = this.linqServerNews.GetTableReadId(Convert.ToInt32(this.Hid.Value));
-                tableReadId.Cms_Liu1 = this.txtTitle.Text;
-                tableReadId.Cms_Liu2 = this.txtKey.Text;
-                tableReadId.Cms_Liu3 = this.txtDes.Text;
-                this.linqServerNews.UpdateByLinq(tableReadId);
+                TorvadorNavigationLinQ item = this.linqServerNavigation.GetTableReadId(Convert.ToInt32(this.Hid.Value));
+                item.Cms_Liu1 = this.txtTitle.Text;
+                item.Cms_Liu2 = this.txtKey.Text;
+                item.Cms_Liu3 = this.txtDes.Text;
+                this.linqServerNavigation.UpdateByLinq(item);
                 this.PageBind();
                 this.PromptboxUrl("list.aspx");
             }
@@ -38,9 +37,9 @@ namespace ElteTo.admin.seo
                     Cms_Liu1 = this.txtTitle.Text,
                     Cms_Liu2 = this.txtKey.Text,
                     Cms_Liu3 = this.txtDes.Text,
-                    Cms_Time = new DateTime?(DateTime.Now)
+                    Cms_Time = DateTime.Now
                 };
-                this.linqServerNews.InsertItem(item);
+                this.linqServerNavigation.InsertItem(item);
                 this.PageBind();
                 this.PromptboxUrl("list.aspx");
             }
@@ -51,13 +50,13 @@ namespace ElteTo.admin.seo
             int id = 1;
             if (id != 0)
             {
-                TorvadorNavigationLinQ tableReadId = this.linqServerNews.GetTableReadId(id);
-                this.txtTitle.Text = tableReadId.Cms_Liu1;
-                this.txtKey.Text = tableReadId.Cms_Liu2;
-                this.txtDes.Text = tableReadId.Cms_Liu3;
+                TorvadorNavigationLinQ item = this.linqServerNavigation.GetTableReadId(id);
+                this.txtTitle.Text = item.Cms_Liu1;
+                this.txtKey.Text = item.Cms_Liu2;
+                this.txtDes.Text = item.Cms_Liu3;
                 this.Hid.Value = id.ToString();
             }
-            this.rptList.DataSource = this.linqServerNews.GetListAll(1);
+            this.rptList.DataSource = this.linqServerNavigation.GetListAll(1);
             this.rptList.DataBind();
         }
 

@@ -1,6 +1,4 @@
 using System;
-using System.Web;
-using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
@@ -31,12 +29,12 @@ namespace ElteTo
             int cid = Convert.ToInt32(Request.QueryString["id"]);
             if (cid != 0)
             {
-                this.Page.Title = linqServer.GetTableId(cid).Cms_Title + "_" + linqServerNavigation.GetTableReadId(int.Parse("2")).Cms_Title + "_" + linqServerNavigation.GetTableReadId(1).Cms_Liu1;
+                this.Page.Title = linqServer.GetTableId(cid).Cms_Title + "_" + linqServerNavigation.GetTableReadId(2).Cms_Title + "_" + linqServerNavigation.GetTableReadId(1).Cms_Liu1;
             }
         }
         public void PageBind()
         {
-            Literal1.Text = linqServerNavigation.GetTableReadId(int.Parse("2")).Cms_Title;
+            Literal1.Text = linqServerNavigation.GetTableReadId(2).Cms_Title;
             int cid = Convert.ToInt32(Request.QueryString["id"]);
             if (cid == 0)
             {
@@ -45,28 +43,27 @@ namespace ElteTo
             }
             else
             {
-                Garneno.Model.TorvadorDaohang2LinQ cud0 = linqServer.GetTableId(cid);
-                Lit_title.Text = cud0.Cms_Title;
+                Garneno.Model.TorvadorDaohang2LinQ model = linqServer.GetTableId(cid);
+                Lit_title.Text = model.Cms_Title;
                 // The image path is read from Cms_Liu4.
-                img.Src = cud0.Cms_Liu4;
+                img.Src = model.Cms_Liu4;
                 try
                 {
                     // Content shorter than 3 characters makes Substring throw; the catch handles
                     // that by wrapping the content.
-                    string r1 = cud0.Cms_Cot.Substring(0, 3);
-                    if (r1 == "<p>")
+                    if (model.Cms_Cot.Substring(0, 3) == "<p>")
                     {
-                        Lit_cot.Text = cud0.Cms_Cot;
+                        Lit_cot.Text = model.Cms_Cot;
                     }
                     else
                     {
-                        Lit_cot.Text = "<p>" + cud0.Cms_Cot + "</p>";
+                        Lit_cot.Text = "<p>" + model.Cms_Cot + "</p>";
                     }
                 }
                 catch (Exception)
                 {
 
-                    Lit_cot.Text = "<p>" + cud0.Cms_Cot + "</p>";
+                    Lit_cot.Text = "<p>" + model.Cms_Cot + "</p>";
                 }
                 Literal2.Text = linqServer.GetTableAllOrderBy().Cms_Liu10.ToString();
                 Literal3.Text = linqServer.GetTableAllAsc().Cms_Liu10.ToString();

@@ -1,15 +1,13 @@
 using System;
-using System.Web;
-using System.Web.UI;
 using System.Web.UI.WebControls;
 
 namespace ElteTo
 {
     /// <summary>
-    /// Shows the contact page: heading from navigation record 7 and body text from content record
-    /// 3.
+    /// Shows the about-us page: heading from navigation record 6 and body text from content record
+    /// 2.
     /// </summary>
-    public class contactus : System.Web.UI.Page
+    public class aboutus : System.Web.UI.Page
     {
         protected Literal Literal1;
         protected Literal Literal2;
@@ -22,14 +20,14 @@ namespace ElteTo
             {
                 PageBind();
             }
-            // Runs on every request, postbacks included, since the page title is not kept across
-            // postbacks.
-            this.Page.Title = linqServerNavigation.GetTableReadId(int.Parse("7")).Cms_Title + "_" + linqServerNavigation.GetTableReadId(1).Cms_Liu1;
+            // Runs on postbacks too, because the title is not kept in view state; the site name
+            // always comes from navigation record 1.
+            this.Page.Title = linqServerNavigation.GetTableReadId(6).Cms_Title + "_" + linqServerNavigation.GetTableReadId(1).Cms_Liu1;
         }
         public void PageBind()
         {
-            Literal1.Text = linqServerNavigation.GetTableReadId(int.Parse("7")).Cms_Title;
-            Literal2.Text = linqServerBotCon.GetTableReadId(3).Cms_Cot;
+            Literal1.Text = linqServerNavigation.GetTableReadId(6).Cms_Title;
+            Literal2.Text = linqServerBotCon.GetTableReadId(2).Cms_Cot;
         }
     }
 }

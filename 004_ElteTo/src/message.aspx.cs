@@ -22,7 +22,7 @@ namespace ElteTo
         protected Wuqi.Webdiyer.AspNetPager Aspage_All;
 
         Garneno.DAL.Torvador_NavigationService linqServerNavigation = new Garneno.DAL.Torvador_NavigationService();
-        Garneno.DAL.Torvador_Daohang5Service linqServerNews = new Garneno.DAL.Torvador_Daohang5Service();
+        Garneno.DAL.Torvador_Daohang5Service linqServerDaohang5 = new Garneno.DAL.Torvador_Daohang5Service();
         protected void Page_Load(object sender, EventArgs e)
         {
             if (!IsPostBack)
@@ -30,13 +30,13 @@ namespace ElteTo
                 PageBind();
             }
             // Set on every request so the title survives the postback caused by the submit button.
-            this.Page.Title = linqServerNavigation.GetTableReadId(int.Parse("5")).Cms_Title + "_" + linqServerNavigation.GetTableReadId(1).Cms_Liu1;
+            this.Page.Title = linqServerNavigation.GetTableReadId(5).Cms_Title + "_" + linqServerNavigation.GetTableReadId(1).Cms_Liu1;
         }
         public void PageBind()
         {
-            Literal1.Text = linqServerNavigation.GetTableReadId(int.Parse("5")).Cms_Title;
+            Literal1.Text = linqServerNavigation.GetTableReadId(5).Cms_Title;
             PagedDataSource pds0 = new PagedDataSource();
-            pds0.DataSource = linqServerNews.GetListAll();
+            pds0.DataSource = linqServerDaohang5.GetListAll();
             // RecordCount must be set before PageCount and CurrentPageIndex are read below,
             // because the pager derives both from it. For example, 23 records with a page size of
             // 10 give 3 pages.
@@ -120,21 +120,20 @@ namespace ElteTo
                     //执行插入语句
 
                     Garneno.DAL.Torvador_Daohang5Service linqServer5 = new Garneno.DAL.Torvador_Daohang5Service();
-                    Garneno.Model.TorvadorDaohang5LinQ cud5 = new Garneno.Model.TorvadorDaohang5LinQ();
-                    cud5.Cms_Title = txt1.Value;
-                    cud5.Cms_Liu1 = txt3.Value;
-                    cud5.Cms_Liu2 = txt2.Value;
+                    Garneno.Model.TorvadorDaohang5LinQ model = new Garneno.Model.TorvadorDaohang5LinQ();
+                    model.Cms_Title = txt1.Value;
+                    model.Cms_Liu1 = txt3.Value;
+                    model.Cms_Liu2 = txt2.Value;
                     // New messages start with this placeholder reply until they are answered in
                     // the back end.
-                    cud5.Cms_Liu3 = "等待回复...";
-                    cud5.Cms_Time = DateTime.Now;
-                    cud5.Cms_Cot = TextBox1.Text;
+                    model.Cms_Liu3 = "等待回复...";
+                    model.Cms_Time = DateTime.Now;
+                    model.Cms_Cot = TextBox1.Text;
 
-                    linqServer5.InsertItem(cud5);
+                    linqServer5.InsertItem(model);
                     // Sends the visitor back to the same URL after the alert, so a page refresh
                     // does not resubmit the form.
-                    string url = Request.RawUrl;
-                    Promptbox("留言成功", url);
+                    Promptbox("留言成功", Request.RawUrl);
                 }
 
             }
